@@ -1,0 +1,14 @@
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Reply with no body of its own.
+    /// </summary>
+    public class DuplicateCheckUserNicknameRes : Protocol
+    {
+        public DuplicateCheckUserNicknameRes()
+            : base(Packet.SC_DUPLICATE_CHECK_USER_NICKNAME)
+        {
+        }
+
+    }
+}

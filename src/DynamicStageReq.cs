@@ -1,0 +1,13 @@
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Request for the dynamic stage lists. It has no body.
+    /// </summary>
+    public class DynamicStageReq : Protocol
+    {
+        public DynamicStageReq()
+            : base(Packet.CS_DYNAMIC_STAGE)
+        {
+        }
+    }
+}

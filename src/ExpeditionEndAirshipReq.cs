@@ -1,0 +1,27 @@
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Ends the airship run for one card, sent as an 8-byte number.
+    /// </summary>
+    public class ExpeditionEndAirshipReq : Protocol
+    {
+        public ExpeditionEndAirshipReq()
+            : base(Packet.CS_EXPEDITION_END_AIRSHIP)
+        {
+        }
+
+        public long CardNo;
+
+        public override void Serialize(BinaryWriter writer)
+        {
+            writer.Write(CardNo);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            CardNo = reader.ReadInt64();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+	/// <summary>
+	/// Sends friendship points to one user, given by an 8-byte user number.
+	/// </summary>
+	public class FriendSendPointReq : Protocol
+	{
+		public Int64 UserNo;
+
+		public FriendSendPointReq()
+            : base((ushort)Packet.FriendSendPointReq)
+		{
+
+		}
+
+		public override void Serialize(System.IO.BinaryWriter writer)
+		{
+			writer.Write(UserNo);
+        }
+
+		public override void Deserialize(System.IO.BinaryReader reader)
+		{
+			UserNo = reader.ReadInt64();
+        }
+	}
+}

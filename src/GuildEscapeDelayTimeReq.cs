@@ -1,0 +1,13 @@
+namespace Garraren.Protocols.Web
+{
+	/// <summary>
+	/// Asks when the wait after leaving a guild ends. It has no body.
+	/// </summary>
+	public class GuildEscapeDelayTimeReq : Protocol
+	{
+		public GuildEscapeDelayTimeReq()
+			: base((ushort)Packet.GuildEscapeDelayTimeReq)
+		{
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System.IO;
+namespace Garraren.Protocols.Web
+{
+	/// <summary>
+	/// Returns the guild record after the notice is updated.
+	/// </summary>
+	public class GuildNoticeRes : Protocol
+	{
+		public GuildNoticeRes()
+			: base((ushort)Packet.GuildNoticeRes)
+		{
+		}
+        
+        public _GUILD GuildInfo { get; set; }
+
+        public override void Serialize(BinaryWriter writer)
+        {
+            // A null GuildInfo is replaced with a default record, so a full _GUILD is always sent.
+            if (GuildInfo == null)
+                GuildInfo = new _GUILD();
+            GuildInfo.Serialize(writer);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            if (GuildInfo == null)
+                GuildInfo = new _GUILD();
+            GuildInfo.Deserialize(reader);
+        }
+	}
+}

@@ -1,0 +1,13 @@
+namespace Garraren.Protocols.Web
+{
+	/// <summary>
+	/// Request with no body for recommended guilds.
+	/// </summary>
+	public class GuildRecommendListReq : Protocol
+	{
+		public GuildRecommendListReq()
+			: base((ushort)Packet.GuildRecommendListReq)
+		{
+		}
+	}
+}

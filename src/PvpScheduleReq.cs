@@ -1,0 +1,20 @@
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Request with no body. Both methods write and read nothing.
+    /// </summary>
+    public class PvpScheduleReq : Protocol
+    {
+        public PvpScheduleReq() : base((Protocol.Packet)(298)) { }
+
+        public override void Serialize(System.IO.BinaryWriter writer)
+        {
+        }
+
+        public override void Deserialize(System.IO.BinaryReader reader)
+        {
+        }
+    }
+}

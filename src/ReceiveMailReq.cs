@@ -1,0 +1,25 @@
+using System;
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Collects one mail, identified by its number.
+    /// </summary>
+    public class ReceiveMailReq : Protocol
+    {
+        public ReceiveMailReq() : base((Protocol.Packet)(49)) { }
+        public long mailNo;
+
+        public override void Serialize(System.IO.BinaryWriter writer)
+        {
+            // The mail number is sent as an 8-byte Int64.
+            writer.Write((System.Int64)mailNo);
+        }
+
+        public override void Deserialize(System.IO.BinaryReader reader)
+        {
+            mailNo = reader.ReadInt64();
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Reinforces one target unit by consuming the source units.
+    /// </summary>
+    public class ReinForceUnitReq : Protocol
+    {
+        public ReinForceUnitReq() : base((Protocol.Packet)(17)) { }
+        public long nTargetUnitNo;
+        public List<long> listSourceUnitNo;
+
+        public override void Serialize(System.IO.BinaryWriter writer)
+        {
+            writer.Write((System.Int64)nTargetUnitNo);
+            // Source unit numbers go through the long-list helper, and the reader must use
+            // DeserializeListLong.
+            Protocol.SerializeListLong(writer, listSourceUnitNo);
+        }
+
+        public override void Deserialize(System.IO.BinaryReader reader)
+        {
+            nTargetUnitNo = reader.ReadInt64();
+            listSourceUnitNo = Protocol.DeserializeListLong(reader);
+        }
+    }
+}

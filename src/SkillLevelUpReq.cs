@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Levels up one skill of a target unit, using the source units.
+    /// </summary>
+    public class SkillLevelUpReq : Protocol
+    {
+        public SkillLevelUpReq() : base((Protocol.Packet)(215)) { }
+        public long nTargetUnitNo;
+        public List<long> nSourceUnitNos;
+        public byte nSkillNo;
+
+        public override void Serialize(System.IO.BinaryWriter writer)
+        {
+            writer.Write((System.Int64)nTargetUnitNo);
+            Protocol.SerializeListLong(writer, nSourceUnitNos);
+            // The skill number comes last, as a single byte, after the list of source units.
+            writer.Write((System.Byte)nSkillNo);
+        }
+
+        public override void Deserialize(System.IO.BinaryReader reader)
+        {
+            nTargetUnitNo = reader.ReadInt64();
+            nSourceUnitNos = Protocol.DeserializeListLong(reader);
+            nSkillNo = reader.ReadByte();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Returns per-league special PvP scores.
+    /// </summary>
+    public class SpecialPvpScoreRes : Protocol
+    {
+        public SpecialPvpScoreRes() : base((Protocol.Packet)(303)) { }
+        public List<_SPECIAL_PVP_LEAGUE_SCORE_INFO> listSpecialPvpLeagueScore;
+
+        public override void Serialize(System.IO.BinaryWriter writer)
+        {
+            // The whole body is this single list.
+            Protocol.SerializeList<_SPECIAL_PVP_LEAGUE_SCORE_INFO>(writer, listSpecialPvpLeagueScore);
+        }
+
+        public override void Deserialize(System.IO.BinaryReader reader)
+        {
+            listSpecialPvpLeagueScore = Protocol.DeserializeList<_SPECIAL_PVP_LEAGUE_SCORE_INFO>(reader);
+        }
+    }
+}

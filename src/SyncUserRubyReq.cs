@@ -1,0 +1,22 @@
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+	/// <summary>
+	/// Asks for the current ruby balances. Its body is whatever the base Protocol writes.
+	/// </summary>
+	public class SyncUserRubyReq : Protocol
+    {        
+        public SyncUserRubyReq(): base((Packet)261){}
+
+        public override void Serialize(BinaryWriter writer)
+        {
+            base.Serialize(writer);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            base.Deserialize(reader);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Header-only request with no body fields.
+    /// </summary>
+    public class UnitBlackListReq : Protocol
+    {
+        public UnitBlackListReq()
+            : base((Packet.UNIT_BLACK_LIST_REQ))
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Header-only request with no body fields.
+    /// </summary>
+    public class UnitBookAchieveListReq : Protocol
+    {
+        public UnitBookAchieveListReq()
+            : base((Packet.UNIT_BOOK_ACHIEVE_LIST_REQ))
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// The body is only the 8-byte number of the comment to like.
+    /// </summary>
+    public class UnitCommentLikeReq : Protocol
+    {
+        public UnitCommentLikeReq()
+            : base((Packet.UNIT_COMMENT_LIKE_REQ))
+        {
+        }
+
+        public long CommentNo
+        {
+            get;
+            set;
+        }
+        
+        public override void Serialize(BinaryWriter writer)
+        {
+            writer.Write(CommentNo);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            CommentNo = reader.ReadInt64();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// Header-only response with no body fields.
+    /// </summary>
+    public class UnitCommentLikeRes : Protocol
+    {
+        public UnitCommentLikeRes()
+            : base((Packet.UNIT_COMMENT_LIKE_RES))
+        {
+        }
+    }
+}

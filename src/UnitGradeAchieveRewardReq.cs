@@ -1,0 +1,30 @@
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// The category id is sent before the achievement id; both are 4-byte ints.
+    /// </summary>
+    public class UnitGradeAchieveRewardReq : Protocol
+    {
+        public int UnitMaxLevelCategoryId;
+        public int UnitGradeAchieveId;
+
+        public UnitGradeAchieveRewardReq()
+            : base((Packet.UNIT_GRADE_ACHIEVE_REWARD_REQ))
+        {
+        }
+
+        public override void Serialize(BinaryWriter writer)
+        {
+            writer.Write(UnitMaxLevelCategoryId);
+            writer.Write(UnitGradeAchieveId);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            UnitMaxLevelCategoryId = reader.ReadInt32();
+            UnitGradeAchieveId = reader.ReadInt32();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// The body is only the 4-byte unit category id.
+    /// </summary>
+    public class UnitRatingReq : Protocol
+    {
+        public UnitRatingReq()
+            : base((Packet.UNIT_RATING_REQ))
+        {
+        }
+
+        public int UnitCateID
+        {
+            get;
+            set;
+        }
+
+        public override void Serialize(BinaryWriter writer)
+        {
+            writer.Write(UnitCateID);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            UnitCateID = reader.ReadInt32();
+        }
+    }
+}

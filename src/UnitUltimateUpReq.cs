@@ -1,0 +1,31 @@
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// The body is only the 8-byte number of the target unit.
+    /// </summary>
+    public class UnitUltimateUpReq : Protocol
+    {
+        public UnitUltimateUpReq()
+            : base((Packet.UNIT_ULTIMATE_UP_REQ))
+        {
+        }
+
+        public long nTargetUnitNo
+        {
+            get;
+            set;
+        }
+        
+        public override void Serialize(BinaryWriter writer)
+        {
+            writer.Write(nTargetUnitNo);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            nTargetUnitNo = reader.ReadInt64();
+        }
+    }
+}

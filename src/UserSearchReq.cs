@@ -1,0 +1,26 @@
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// The name is sent through WriteUTFString, so both sides must agree on its string encoding.
+    /// </summary>
+    public class UserSearchReq : Protocol
+    {
+        public string UserName;
+        public UserSearchReq()
+            : base((Packet.USER_SEARCH_REQ))
+        {
+        }
+
+        public override void Serialize(BinaryWriter writer)
+        {
+            WriteUTFString(writer, UserName);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            UserName = ReadUTFString(reader);
+        }
+    }
+}

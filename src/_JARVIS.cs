@@ -1,0 +1,42 @@
+using System;
+using System.IO;
+
+namespace Garraren.Protocols.Web
+{
+    /// <summary>
+    /// A record with a type byte, two ints and a date, 21 bytes in all.
+    /// </summary>
+    public class _JARVIS : Protocol
+    {
+        public int JarvisId;
+        public eJarvisType type;
+        public int value1;
+        public int value2;
+        public DateTime dateValue;
+
+        public _JARVIS()
+        {
+
+        }
+
+        public override void Serialize(BinaryWriter writer)
+        {
+            writer.Write(JarvisId);
+            writer.Write((byte)type);
+            writer.Write(value1);
+            writer.Write(value2);
+            // This writes the raw Ticks value as 8 bytes; the reader decodes those 8 bytes with
+            // FromBinary.
+            writer.Write(dateValue.Ticks);
+        }
+
+        public override void Deserialize(BinaryReader reader)
+        {
+            JarvisId = reader.ReadInt32();
+            type = (eJarvisType)reader.ReadByte();
+            value1 = reader.ReadInt32();
+            value2 = reader.ReadInt32();
+            dateValue = DateTime.FromBinary(reader.ReadInt64());
+        }
+    }
+}
