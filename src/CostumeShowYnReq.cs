@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class CostumeShowYnReq : Protocol
     {
         public CostumeShowYnReq()
-            : base(Packet.CS_COSTUME_SHOW_YN)
+            : base(Packet.CostumeShowYnReq)
         {
         }
 

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     {
         public _COSTUME_INFO Costume;
         public CostumeShowYnRes()
-            : base(Packet.SC_COSTUME_SHOW_YN)
+            : base(Packet.CostumeShowYnRes)
         {
         }
 

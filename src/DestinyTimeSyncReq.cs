@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class DestinyTimeSyncReq : Protocol
     {
         public DestinyTimeSyncReq()
-            : base(Packet.CS_DESTINY_TIME_SYNC)
+            : base(Packet.DestinyTimeSyncReq)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class DestinyTimeSyncRes : Protocol
     {
         public DestinyTimeSyncRes()
-            : base(Packet.SC_DESTINY_TIME_SYNC)
+            : base(Packet.DestinyTimeSyncRes)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int targetCrystalId;
 
         public DismantleCrystalReq()
-            : base(Packet.CS_DISMANTLE_CRYSTAL)
+            : base(Packet.DismantleCrystalReq)
         {
         }
 

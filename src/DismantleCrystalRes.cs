@@ -14,7 +14,7 @@ namespace Garraren.Protocols.Web
         public int balanceGold;
 
         public DismantleCrystalRes()
-            : base(Packet.SC_DISMANTLE_CRYSTAL)
+            : base(Packet.DismantleCrystalRes)
         {
         }
 

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class DuplicateCheckUserNicknameReq : Protocol
     {
         public DuplicateCheckUserNicknameReq()
-            : base(Packet.CS_DUPLICATE_CHECK_USER_NICKNAME)
+            : base(Packet.DuplicateCheckUserNicknameReq)
         {
         }
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class DuplicateCheckUserNicknameRes : Protocol
     {
         public DuplicateCheckUserNicknameRes()
-            : base(Packet.SC_DUPLICATE_CHECK_USER_NICKNAME)
+            : base(Packet.DuplicateCheckUserNicknameRes)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int DynamicID;
 
         public DynamicStageClearResetReq()
-            : base(Packet.CS_DYNAMIC_STAGE_CLEAR_RESET)
+            : base(Packet.DynamicStageClearResetReq)
         {
         }
 

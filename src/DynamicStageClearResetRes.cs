@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
         public List<_DYNAMIC_STAGE> DynamicStage;
 
         public DynamicStageClearResetRes()
-            : base(Packet.SC_DYNAMIC_STAGE_CLEAR_RESET)
+            : base(Packet.DynamicStageClearResetRes)
         {
         }
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class DynamicStageReq : Protocol
     {
         public DynamicStageReq()
-            : base(Packet.CS_DYNAMIC_STAGE)
+            : base(Packet.DynamicStageReq)
         {
         }
     }

@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
         public List<_STAGE_EVENT> StageEvent;
 
         public DynamicStageRes()
-            : base(Packet.SC_DYNAMIC_STAGE)
+            : base(Packet.DynamicStageRes)
         {
         }
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class EmptyReq : Protocol
     {
         public EmptyReq()
-            : base(Packet.CS_EMPTY)
+            : base(Packet.EmptyReq)
         {
         }
     }

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class EmptyRes : Protocol
     {
         public EmptyRes()
-            : base(Packet.SC_EMPTY)
+            : base(Packet.EmptyRes)
         {
         }
     }

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public long orbNo;
 
         public EnchantOrbReq()
-            : base(Packet.CS_ENCHANT_ORB)
+            : base(Packet.EnchantOrbReq)
         {
         }
 

@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
         public int balanceGold;
 
         public EnchantOrbRes()
-            : base(Packet.SC_ENCHANT_ORB)
+            : base(Packet.EnchantOrbRes)
         {
         }
 

@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
         public byte slotId;
 
         public EquipOrbReq()
-            : base(Packet.CS_EQUIP_ORB)
+            : base(Packet.EquipOrbReq)
         {
         }
 

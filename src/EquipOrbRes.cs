@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public long removeOrbNo;
 
         public EquipOrbRes()
-            : base(Packet.SC_EQUIP_ORB)
+            : base(Packet.EquipOrbRes)
         {
         }
 

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class EquipUnitTitleReq : Protocol
     {
         public EquipUnitTitleReq()
-            : base(Packet.CS_EQUIP_UNIT_TITLE)
+            : base(Packet.EquipUnitTitleReq)
         {
         }
 

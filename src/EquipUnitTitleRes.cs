@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class EquipUnitTitleRes : Protocol
     {
         public EquipUnitTitleRes()
-            : base(Packet.SC_EQUIP_UNIT_TITLE)
+            : base(Packet.EquipUnitTitleRes)
         {
             listUnitInfo = new List<_UNIT_INFO>();
         }

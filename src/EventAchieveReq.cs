@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class EventAchieveReq : Protocol
     {
         public EventAchieveReq()
-            : base(Packet.CS_EVENT_ACHIEVE)
+            : base(Packet.EventAchieveReq)
         {
         }
 

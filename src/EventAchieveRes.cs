@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class EventAchieveRes : Protocol
     {
         public EventAchieveRes()
-            : base(Packet.SC_EVENT_ACHIEVE)
+            : base(Packet.EventAchieveRes)
         {
         }
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class EveryFriendSendPointReq : Protocol
     {
         public EveryFriendSendPointReq()
-            : base(Packet.CS_EVERY_FRIEND_SEND_POINT)
+            : base(Packet.EveryFriendSendPointReq)
         {
         }
     }

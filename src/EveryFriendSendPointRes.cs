@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public List<_FRIEND_USER_INFO> SentFriends;
         public List<_ACHIEVE_INFO> ActiveAchieve;
         public EveryFriendSendPointRes()
-            : base(Packet.SC_EVERY_FRIEND_SEND_POINT)
+            : base(Packet.EveryFriendSendPointRes)
         {
         }
 

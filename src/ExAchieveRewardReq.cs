@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public List<int> listTableId;
 
         public ExAchieveRewardReq()
-            : base(Packet.CS_EX_ACHIEVE_REWARD)
+            : base(Packet.ExAchieveRewardReq)
         {
         }
 

@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
         public Dictionary<int, List<_REWARD_ITEM>> dicReward;
 
         public ExAchieveRewardRes()
-            : base(Packet.SC_EX_ACHIEVE_REWARD)
+            : base(Packet.ExAchieveRewardRes)
         {
         }
 

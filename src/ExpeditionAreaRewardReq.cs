@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionAreaRewardReq : Protocol
     {
         public ExpeditionAreaRewardReq()
-            : base(Packet.CS_EXPEDITION_AREA_REWARD)
+            : base(Packet.ExpeditionAreaRewardReq)
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public List<_EXPEDITION_EXPLORE_REWARD> Reward;
 
         public ExpeditionAreaRewardRes()
-            : base(Packet.SC_EXPEDITION_AREA_REWARD)
+            : base(Packet.ExpeditionAreaRewardRes)
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionBeginAirshipReq : Protocol
     {
         public ExpeditionBeginAirshipReq()
-            : base(Packet.CS_EXPEDITION_BEGIN_AIRSHIP)
+            : base(Packet.ExpeditionBeginAirshipReq)
         {
         }
 

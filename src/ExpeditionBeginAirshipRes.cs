@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public List<_EXPEDITION_CARD> Card;
 
         public ExpeditionBeginAirshipRes()
-            : base(Packet.SC_EXPEDITION_BEGIN_AIRSHIP)
+            : base(Packet.ExpeditionBeginAirshipRes)
         {
         }
 

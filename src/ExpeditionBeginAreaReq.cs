@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionBeginAreaReq : Protocol
     {
         public ExpeditionBeginAreaReq()
-            : base(Packet.CS_EXPEDITION_BEGIN_AREA)
+            : base(Packet.ExpeditionBeginAreaReq)
         {
         }
 

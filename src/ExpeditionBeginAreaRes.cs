@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public List<_UNIT_INFO> Unit;
 
         public ExpeditionBeginAreaRes()
-            : base(Packet.SC_EXPEDITION_BEGIN_AREA)
+            : base(Packet.ExpeditionBeginAreaRes)
         {
         }
 

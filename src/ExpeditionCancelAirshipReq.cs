@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionCancelAirshipReq : Protocol
     {
         public ExpeditionCancelAirshipReq()
-            : base(Packet.CS_EXPEDITION_CANCEL_AIRSHIP)
+            : base(Packet.ExpeditionCancelAirshipReq)
         {
         }
         public long CardNo;

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public List<_EXPEDITION_CARD> Card;
 
         public ExpeditionCancelAirshipRes()
-            : base(Packet.SC_EXPEDITION_CANCEL_AIRSHIP)
+            : base(Packet.ExpeditionCancelAirshipRes)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public long CardNo;
 
         public ExpeditionCancelAreaReq()
-            : base(Packet.CS_EXPEDITION_CANCEL_AREA)
+            : base(Packet.ExpeditionCancelAreaReq)
         {
         }
 

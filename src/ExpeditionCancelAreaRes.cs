@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public List<_UNIT_INFO> Unit;
 
         public ExpeditionCancelAreaRes()
-            : base(Packet.SC_EXPEDITION_CANCEL_AREA)
+            : base(Packet.ExpeditionCancelAreaRes)
         {
         }
 

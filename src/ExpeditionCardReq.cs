@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionCardReq : Protocol
     {
         public ExpeditionCardReq()
-            : base(Packet.CS_EXPEDITION_CARD)
+            : base(Packet.ExpeditionCardReq)
         {
         }
 

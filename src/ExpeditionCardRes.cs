@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public List<_EXPEDITION_CARD> Card;
 
         public ExpeditionCardRes()
-            : base(Packet.SC_EXPEDITION_CARD)
+            : base(Packet.ExpeditionCardRes)
         {
         }
 

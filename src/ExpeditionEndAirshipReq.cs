@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionEndAirshipReq : Protocol
     {
         public ExpeditionEndAirshipReq()
-            : base(Packet.CS_EXPEDITION_END_AIRSHIP)
+            : base(Packet.ExpeditionEndAirshipReq)
         {
         }
 

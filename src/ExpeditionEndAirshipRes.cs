@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
         public List<_EXPEDITION_CARD> RewardCard;
 
         public ExpeditionEndAirshipRes()
-            : base(Packet.SC_EXPEDITION_END_AIRSHIP)
+            : base(Packet.ExpeditionEndAirshipRes)
         {
         }
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }

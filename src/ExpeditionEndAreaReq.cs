@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionEndAreaReq : Protocol
     {
         public ExpeditionEndAreaReq()
-            : base(Packet.CS_EXPEDITION_END_AREA)
+            : base(Packet.ExpeditionEndAreaReq)
         {
         }
 

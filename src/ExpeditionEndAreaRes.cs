@@ -15,7 +15,7 @@ namespace Garraren.Protocols.Web
         public List<_UNIT_INFO> ExploreUnit;
 
         public ExpeditionEndAreaRes()
-            : base(Packet.SC_EXPEDITION_END_AREA)
+            : base(Packet.ExpeditionEndAreaRes)
         {
         }
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }

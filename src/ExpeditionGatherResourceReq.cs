@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionGatherResourceReq : Protocol
     {
         public ExpeditionGatherResourceReq()
-            : base(Packet.CS_EXPEDITION_GATHER_RESOURCE)
+            : base(Packet.ExpeditionGatherResourceReq)
         {
         }
 

@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public List<_EXPEDITION_CARD> Card;
 
         public ExpeditionGatherResourceRes()
-            : base(Packet.SC_EXPEDITION_GATHER_RESOURCE)
+            : base(Packet.ExpeditionGatherResourceRes)
         {
         }
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }

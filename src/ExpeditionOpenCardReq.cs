@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionOpenCardReq : Protocol
     {
         public ExpeditionOpenCardReq()
-            : base(Packet.CS_EXPEDITION_OPEN_CARD)
+            : base(Packet.ExpeditionOpenCardReq)
         {
         }
 

@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
         public List<_ACHIEVE_INFO> AchieveList;
 
         public ExpeditionOpenCardRes()
-            : base(Packet.SC_EXPEDITION_OPEN_CARD)
+            : base(Packet.ExpeditionOpenCardRes)
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionRubyFinishAreaReq : Protocol
     {
         public ExpeditionRubyFinishAreaReq()
-            : base(Packet.CS_EXPEDITION_RUBY_FINISH_AREA)
+            : base(Packet.ExpeditionRubyFinishAreaReq)
         {
         }
 

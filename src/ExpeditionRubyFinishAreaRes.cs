@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int RequireRubyQty;
 
         public ExpeditionRubyFinishAreaRes()
-            : base(Packet.SC_EXPEDITION_RUBY_FINISH_AREA)
+            : base(Packet.ExpeditionRubyFinishAreaRes)
         {
         }
 

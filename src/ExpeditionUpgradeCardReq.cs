@@ -5,7 +5,7 @@ namespace Garraren.Protocols.Web
     public class ExpeditionUpgradeCardReq : Protocol
     {
         public ExpeditionUpgradeCardReq()
-            : base(Packet.CS_EXPEDITION_UPGRADE_CARD)
+            : base(Packet.ExpeditionUpgradeCardReq)
         {
         }
 

@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public List<_EXPEDITION_CARD> Card;
 
         public ExpeditionUpgradeCardRes()
-            : base(Packet.SC_EXPEDITION_UPGRADE_CARD)
+            : base(Packet.ExpeditionUpgradeCardRes)
         {
         }
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }

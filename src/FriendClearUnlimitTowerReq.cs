@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class FriendClearUnlimitTowerReq : Protocol
     {
         public FriendClearUnlimitTowerReq()
-            : base(Packet.CS_FRIEND_CLEAR_UNLIMIT_TOWER)
+            : base(Packet.FriendClearUnlimitTowerReq)
         {
         }
     }

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
     public class FriendClearUnlimitTowerRes : Protocol
     {
         public FriendClearUnlimitTowerRes()
-            : base(Packet.SC_FRIEND_CLEAR_UNLIMIT_TOWER)
+            : base(Packet.FriendClearUnlimitTowerRes)
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class FriendInviteAcceptReq : Protocol
     {
         public FriendInviteAcceptReq()
-            : base(Packet.CS_FRIEND_INVITE_ACCEPT)
+            : base(Packet.FriendInviteAcceptReq)
         {
         }
 

@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public List<_ACHIEVE_INFO> ActiveAchieve;
 
         public FriendInviteAcceptRes()
-            : base(Packet.SC_FRIEND_INVITE_ACCEPT)
+            : base(Packet.FriendInviteAcceptRes)
         {
         }
 

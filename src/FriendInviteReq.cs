@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class FriendInviteReq : Protocol
     {
         public FriendInviteReq()
-            : base(Packet.CS_FRIEND_INVITE)
+            : base(Packet.FriendInviteReq)
         {
         }
 

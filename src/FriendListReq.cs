@@ -1,13 +1,12 @@
 namespace Garraren.Protocols.Web
 {
 	/// <summary>
-	/// Has no body, only the packet id. It is sent under the FriendOutGameInfoReq id, not an id of
-	/// its own.
+	/// Has no body, only the packet id, FriendListReq.
 	/// </summary>
 	public class FriendListReq : Protocol
 	{
 		public FriendListReq()
-            : base((ushort)Packet.FriendOutGameInfoReq)
+            : base((ushort)Packet.FriendListReq)
 		{
 
 		}

@@ -4,7 +4,7 @@ using System.IO;
 namespace Garraren.Protocols.Web
 {
 	/// <summary>
-	/// Friend list reply, sent under the FriendOutGameInfoRes id. Its four fields must be read in
+	/// Friend list reply, sent under the FriendListRes id. Its four fields must be read in
 	/// the same order they are written.
 	/// </summary>
 	public class FriendListRes : Protocol
@@ -15,7 +15,7 @@ namespace Garraren.Protocols.Web
 		public List<_EXACHIEVE_INFO> ActiveExAcheive;
 
 		public FriendListRes()
-            : base((ushort)Packet.FriendOutGameInfoRes)
+            : base((ushort)Packet.FriendListRes)
 		{
 
 		}

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpRankRes : Protocol
     {
-        public PvpRankRes() : base((Protocol.Packet)(92)) { }
+        public PvpRankRes() : base((Packet)(92)) { }
         public eRankType rankType;
         public List<_PVP_USER> pvpRank;
         /// <summary>

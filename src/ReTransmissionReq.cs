@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReTransmissionReq : Protocol
     {
-        public ReTransmissionReq() : base((Protocol.Packet)(103)) { }
+        public ReTransmissionReq() : base((Packet)(103)) { }
         public uint PacketNo { get; set; }
 
         public override void Serialize(System.IO.BinaryWriter writer)

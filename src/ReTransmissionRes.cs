@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReTransmissionRes : Protocol
     {
-        public ReTransmissionRes() : base((Protocol.Packet)(104)) { }
+        public ReTransmissionRes() : base((Packet)(104)) { }
         private Protocol innerProtocol;
         public Protocol protocol { get { return innerProtocol; } }
 

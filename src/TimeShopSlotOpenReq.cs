@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int TimeShopId;
 
         public TimeShopSlotOpenReq()
-            : base((Packet.TIME_SHOP_SLOT_OPEN_REQ))
+            : base((Packet.TimeShopSlotOpenReq))
         {
 
         }

@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public int nTutorialStep;
 
         public TutorialUpdateReq()
-            : base((Packet.TUTORIAL_UPDATE_REQ))
+            : base((Packet.TutorialUpdateReq))
         {
         }
 

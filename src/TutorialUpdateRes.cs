@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class TutorialUpdateRes : Protocol
     {
         public TutorialUpdateRes()
-            : base((Packet.TUTORIAL_UPDATE_RES))
+            : base((Packet.TutorialUpdateRes))
         {
         }
 

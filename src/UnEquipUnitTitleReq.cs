@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnEquipUnitTitleReq : Protocol
     {
         public UnEquipUnitTitleReq()
-            : base((Packet.UNEQUIP_UNIT_TITLE_REQ))
+            : base((Packet.UnEquipUnitTitleReq))
         {
         }
 
@@ -44,7 +44,7 @@ namespace Garraren.Protocols.Web
 	public class UnEquipUnitTitleRes : Protocol
 	{
 		public UnEquipUnitTitleRes()
-			: base((Packet.UNEQUIP_UNIT_TITLE_RES))
+			: base((Packet.UnEquipUnitTitleRes))
 		{
 		}
 

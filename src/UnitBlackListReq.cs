@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitBlackListReq : Protocol
     {
         public UnitBlackListReq()
-            : base((Packet.UNIT_BLACK_LIST_REQ))
+            : base((Packet.UnitBlackListReq))
         {
         }
     }

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitBookAchieveListReq : Protocol
     {
         public UnitBookAchieveListReq()
-            : base((Packet.UNIT_BOOK_ACHIEVE_LIST_REQ))
+            : base((Packet.UnitBookAchieveListReq))
         {
         }
     }

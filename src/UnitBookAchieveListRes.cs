@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class UnitBookAchieveListRes : Protocol
     {
         public UnitBookAchieveListRes()
-            : base((Packet.UNIT_BOOK_ACHIEVE_LIST_RES))
+            : base((Packet.UnitBookAchieveListRes))
         {
         }
 

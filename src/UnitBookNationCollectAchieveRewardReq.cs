@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int UnitBookNationCollectAchieveId;
 
         public UnitBookNationCollectAchieveRewardReq()
-            : base((Packet.UNIT_BOOK_NATION_COLLECT_ACHIEVE_REWARD_REQ))
+            : base((Packet.UnitBookNationCollectAchieveRewardReq))
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int UnitBookUnitCollectAchieveId;
 
         public UnitBookUnitCollectAchieveRewardReq()
-            : base((Packet.UNIT_BOOK_UNIT_COLLECT_ACHIEVE_REWARD_REQ))
+            : base((Packet.UnitBookUnitCollectAchieveRewardReq))
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public _USER_INFO User;
 
         public UnitBookUnitCollectAchieveRewardRes()
-            : base((Packet.UNIT_BOOK_UNIT_COLLECT_ACHIEVE_REWARD_RES))
+            : base((Packet.UnitBookUnitCollectAchieveRewardRes))
         {
         }
 

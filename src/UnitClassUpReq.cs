@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
     public class UnitClassUpReq : Protocol
     {
         public UnitClassUpReq()
-            : base((Packet.UNIT_CLASS_UP_REQ))
+            : base((Packet.UnitClassUpReq))
         {
         }
 

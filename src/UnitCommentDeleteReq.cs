@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentDeleteReq : Protocol
     {
         public UnitCommentDeleteReq()
-            : base((Packet.UNIT_COMMENT_DELETE_REQ))
+            : base((Packet.UnitCommentDeleteReq))
         {
 
         }

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentDeleteRes : Protocol
     {
         public UnitCommentDeleteRes()
-            : base((Packet.UNIT_COMMENT_DELETE_RES))
+            : base((Packet.UnitCommentDeleteRes))
         {
         }
     }

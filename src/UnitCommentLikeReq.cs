@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentLikeReq : Protocol
     {
         public UnitCommentLikeReq()
-            : base((Packet.UNIT_COMMENT_LIKE_REQ))
+            : base((Packet.UnitCommentLikeReq))
         {
         }
 

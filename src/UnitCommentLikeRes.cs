@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentLikeRes : Protocol
     {
         public UnitCommentLikeRes()
-            : base((Packet.UNIT_COMMENT_LIKE_RES))
+            : base((Packet.UnitCommentLikeRes))
         {
         }
     }

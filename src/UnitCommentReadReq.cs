@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentReadReq : Protocol
     {
         public UnitCommentReadReq()
-            : base ((Packet.UNIT_COMMENT_READ_REQ))
+            : base ((Packet.UnitCommentReadReq))
         {
 
         }

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentWriteReq : Protocol
     {
         public UnitCommentWriteReq()
-            : base((Packet.UNIT_COMMENT_WRITE_REQ))
+            : base((Packet.UnitCommentWriteReq))
         {
         }
 

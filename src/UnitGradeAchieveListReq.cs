@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int UnitMaxLevelCategoryId;
 
         public UnitGradeAchieveListReq()
-            : base((Packet.UNIT_GRADE_ACHIEVE_LIST_REQ))
+            : base((Packet.UnitGradeAchieveListReq))
         {
         }
 

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class UnitGradeAchieveListRes : Protocol
     {
         public UnitGradeAchieveListRes()
-            : base((Packet.UNIT_GRADE_ACHIEVE_LIST_RES))
+            : base((Packet.UnitGradeAchieveListRes))
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public List<int> MaxLevelCateIds;
 
         public UnitGradeAchieveRewardAllReq()
-            : base((Packet.UNIT_GRADE_ACHIEVE_REWARD_ALL_REQ))
+            : base((Packet.UnitGradeAchieveRewardAllReq))
         {
         }
 

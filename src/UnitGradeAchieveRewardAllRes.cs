@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public _USER_INFO User;
 
         public UnitGradeAchieveRewardAllRes()
-            : base((Packet.UNIT_GRADE_ACHIEVE_REWARD_ALL_RES))
+            : base((Packet.UnitGradeAchieveRewardAllRes))
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public int UnitGradeAchieveId;
 
         public UnitGradeAchieveRewardReq()
-            : base((Packet.UNIT_GRADE_ACHIEVE_REWARD_REQ))
+            : base((Packet.UnitGradeAchieveRewardReq))
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public _USER_INFO User;
 		
         public UnitGradeAchieveRewardRes()
-            : base((Packet.UNIT_GRADE_ACHIEVE_REWARD_RES))
+            : base((Packet.UnitGradeAchieveRewardRes))
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitRatingReq : Protocol
     {
         public UnitRatingReq()
-            : base((Packet.UNIT_RATING_REQ))
+            : base((Packet.UnitRatingReq))
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitRatingRes : Protocol
     {
         public UnitRatingRes()
-            : base((Packet.UNIT_RATING_RES))
+            : base((Packet.UnitRatingRes))
         {
         }
 

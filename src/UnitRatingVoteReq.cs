@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitRatingVoteReq : Protocol
     {
         public UnitRatingVoteReq()
-            : base((Packet.UNIT_RATING_VOTE_REQ))
+            : base((Packet.UnitRatingVoteReq))
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitRatingVoteRes : Protocol
     {
         public UnitRatingVoteRes()
-            : base((Packet.UNIT_RATING_VOTE_RES))
+            : base((Packet.UnitRatingVoteRes))
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
     public class UnitUltimateUpRes : Protocol
     {
         public UnitUltimateUpRes()
-            : base((Packet.UNIT_ULTIMATE_UP_RES))
+            : base((Packet.UnitUltimateUpRes))
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
 		public int SummonPoint;
 
 		public UseSummonPointRes()
-			: base((Packet.USE_SUMMON_POINT_RES))
+			: base((Packet.UseSummonPointRes))
 		{
 		}
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class VisitUserInfoReq : Protocol
 	{
 		public VisitUserInfoReq()
-			: base((Packet.VISIT_USER_INFO_REQ))
+			: base((Packet.VisitUserInfoReq))
 		{
 		}
 

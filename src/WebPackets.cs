@@ -227,7 +227,7 @@ namespace Garraren.Protocols.Web
     public class AchieveListReq : Protocol
     {
         public AchieveListReq()
-            : base(Packet.ACHIEVE_LIST_REQ)
+            : base(Packet.AchieveListReq)
         {
         }
     }
@@ -238,7 +238,7 @@ namespace Garraren.Protocols.Web
         public int nAchievePoint;
 
         public AchieveListRes()
-            : base(Packet.ACHIEVE_LIST_RES)
+            : base(Packet.AchieveListRes)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -258,7 +258,7 @@ namespace Garraren.Protocols.Web
         public List<int> listTableId;
 
         public AchieveRewardReq()
-            : base(Packet.ACHIEVE_REWARD_REQ)
+            : base(Packet.AchieveRewardReq)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -280,7 +280,7 @@ namespace Garraren.Protocols.Web
         public Dictionary<int, List<_REWARD_ITEM>> dicRewards;
 
         public AchieveRewardRes()
-            : base(Packet.ACHIEVE_REWARD_RES)
+            : base(Packet.AchieveRewardRes)
         {
         }
         /// <summary>
@@ -334,7 +334,7 @@ namespace Garraren.Protocols.Web
         public List<_ACHIEVE_INFO> listAchieveInfo;
 
         public AchieveUpdateReq()
-            : base(Packet.ACHIEVE_UPDATE_REQ)
+            : base(Packet.AchieveUpdateReq)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -352,7 +352,7 @@ namespace Garraren.Protocols.Web
         public List<_ACHIEVE_INFO> listAchieveInfo;
 
         public AchieveUpdateRes()
-            : base(Packet.ACHIEVE_UPDATE_RES)
+            : base(Packet.AchieveUpdateRes)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -372,7 +372,7 @@ namespace Garraren.Protocols.Web
     public class AlarmSummonTicktReq : Protocol
     {
         public AlarmSummonTicktReq()
-            : base(Packet.ALARM_SUMMONTICKT_REQ)
+            : base(Packet.AlarmSummonTicktReq)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -390,7 +390,7 @@ namespace Garraren.Protocols.Web
         public bool IsExist;
 
         public AlarmSummonTicktRes()
-            : base(Packet.ALARM_SUMMONTICKT_RES)
+            : base(Packet.AlarmSummonTicktRes)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -406,7 +406,7 @@ namespace Garraren.Protocols.Web
     public class AllClearListReq : Protocol
     {
         public AllClearListReq()
-            : base(Packet.ALL_CLEAR_LIST_REQ)
+            : base(Packet.AllClearListReq)
         {
         }
     }
@@ -416,7 +416,7 @@ namespace Garraren.Protocols.Web
         public List<_EXACHIEVE_INFO> listAllCleardStage;
 
         public AllClearListRes()
-            : base(Packet.ALL_CLEAR_LIST_RES)
+            : base(Packet.AllClearListRes)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -503,7 +503,7 @@ namespace Garraren.Protocols.Web
     public class AttendanceInfoReq : Protocol
     {
         public AttendanceInfoReq()
-            : base(Packet.ATTENDANCE_INFO_REQ)
+            : base(Packet.AttendanceInfoReq)
         {
         }
     }
@@ -511,7 +511,7 @@ namespace Garraren.Protocols.Web
     public class AttendanceInfoRes : Protocol
     {
         public AttendanceInfoRes()
-            : base(Packet.ATTENDANCE_INFO_RES)
+            : base(Packet.AttendanceInfoRes)
         {
         }
 
@@ -566,7 +566,7 @@ namespace Garraren.Protocols.Web
     public class AuthReq : Protocol
     {
         public AuthReq()
-            : base(Packet.AUTH_REQ)
+            : base(Packet.AuthReq)
         {
 
         }
@@ -597,7 +597,7 @@ namespace Garraren.Protocols.Web
     public class AuthRes : Protocol
     {
         public AuthRes()
-            : base(Packet.AUTH_RES)
+            : base(Packet.AuthRes)
         {
 
         }
@@ -633,13 +633,13 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class BoostReq : Protocol
     {
-        public BoostReq() : base(Packet.BOOST_REQ) 
+        public BoostReq() : base(Packet.BoostReq) 
         { 
         }
     }
     public class BoostRes : Protocol
     {
-        public BoostRes() : base(Packet.BOOST_RES)
+        public BoostRes() : base(Packet.BoostRes)
         {
         }
 
@@ -667,7 +667,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class BuyCashInitializeReq : Protocol
     {
-        public BuyCashInitializeReq() : base(Packet.BUY_CASH_INITIALIZE_REQ) { }
+        public BuyCashInitializeReq() : base(Packet.BuyCashInitializeReq) { }
 
         public String storeType = null;
         public String GameCode = null;
@@ -688,7 +688,7 @@ namespace Garraren.Protocols.Web
 
     public class BuyCashInitializeRes : Protocol
     {
-        public BuyCashInitializeRes() : base(Packet.BUY_CASH_INITIALIZE_RES) { }
+        public BuyCashInitializeRes() : base(Packet.BuyCashInitializeRes) { }
         public String jsonData;
         public override void Serialize(BinaryWriter writer)
         {
@@ -707,7 +707,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class BuyCashVerifyReq : Protocol
     {
-        public BuyCashVerifyReq() : base(Packet.BUY_CASH_VERIFY_REQ) { }
+        public BuyCashVerifyReq() : base(Packet.BuyCashVerifyReq) { }
 
         public String verifyType;
         public List<String> jsonData;
@@ -729,7 +729,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class BuyCashVerifyRes : Protocol
     {
-        public BuyCashVerifyRes() : base(Packet.BUY_CASH_VERIFY_RES) { }
+        public BuyCashVerifyRes() : base(Packet.BuyCashVerifyRes) { }
         public String jsonData;
         public List<_PACKAGE_INFO> MyPackageInfo;
         public List<_EXACHIEVE_INFO> MyExAchieveInfo;
@@ -757,7 +757,7 @@ namespace Garraren.Protocols.Web
     public class ChannelSyncUserDataReq : Protocol
     {
         public ChannelSyncUserDataReq()
-            : base(Packet.CHANNEL_SYNC_USER_DATA_REQ)
+            : base(Packet.ChannelSyncUserDataReq)
         {
         }
 
@@ -791,7 +791,7 @@ namespace Garraren.Protocols.Web
     public class ChannelSyncUserDataRes : Protocol
     {
         public ChannelSyncUserDataRes()
-            : base(Packet.CHANNEL_SYNC_USER_DATA_RES)
+            : base(Packet.ChannelSyncUserDataRes)
         {
         }
 
@@ -830,7 +830,7 @@ namespace Garraren.Protocols.Web
         public long guildNo;
 
         public ChatServerInfoReq()
-            : base(Packet.CHAT_SERVERINFO_REQ)
+            : base(Packet.ChatServerInfoReq)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -853,7 +853,7 @@ namespace Garraren.Protocols.Web
         public UInt32 nLoginKey;
 
         public ChatServerInfoRes()
-            : base(Packet.CHAT_SERVERINFO_RES)
+            : base(Packet.ChatServerInfoRes)
         {
         }
         /// <summary>
@@ -892,7 +892,7 @@ namespace Garraren.Protocols.Web
     {
         public eOrb OrbType { get; set; }
         public CheckNewOrbReq()
-            : base(Packet.CHECK_NEW_ORB_REQ)
+            : base(Packet.CheckNewOrbReq)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -908,7 +908,7 @@ namespace Garraren.Protocols.Web
 
     public class CheckNewOrbRes : Protocol
     {
-        public CheckNewOrbRes() : base(Packet.CHECK_NEW_ORB_RES) { }
+        public CheckNewOrbRes() : base(Packet.CheckNewOrbRes) { }
         public List<_ORB_INFO> CheckOrb { get; set; }
         public override void Serialize(BinaryWriter writer)
         {
@@ -925,7 +925,7 @@ namespace Garraren.Protocols.Web
         public int summonId { get; set; }
 
         public ChoiceSummonListReq()
-            : base(Packet.CHOICE_SUMMON_LIST_REQ)
+            : base(Packet.ChoiceSummonListReq)
         {
             // Zero is the default id sent when the caller does not set summonId.
             summonId = 0;
@@ -946,7 +946,7 @@ namespace Garraren.Protocols.Web
         public List<int> listUnitId { get; set; }
 
         public ChoiceSummonListRes()
-            : base(Packet.CHOICE_SUMMON_LIST_RES)
+            : base(Packet.ChoiceSummonListRes)
         {
         }
 
@@ -964,7 +964,7 @@ namespace Garraren.Protocols.Web
         public string log;
 
         public ClientLogReq()
-            : base(Packet.CLIENT_LOG_REQ)
+            : base(Packet.ClientLogReq)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -983,7 +983,7 @@ namespace Garraren.Protocols.Web
     public class ClientLogRes : Protocol
     {
         public ClientLogRes()
-            : base(Packet.CLIENT_LOG_RES)
+            : base(Packet.ClientLogRes)
         {
         }
     }
@@ -993,7 +993,7 @@ namespace Garraren.Protocols.Web
         public int targetCrystalId;
 
         public CombineCrystalReq()
-            : base(Packet.COMBINE_CRYSTAL_REQ)
+            : base(Packet.CombineCrystalReq)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -1018,7 +1018,7 @@ namespace Garraren.Protocols.Web
         public int balanceGold;
 
         public CombineCrystalRes()
-            : base(Packet.COMBINE_CRYSTAL_RES)
+            : base(Packet.CombineCrystalRes)
         {
         }
         public override void Serialize(BinaryWriter writer)
@@ -1037,7 +1037,7 @@ namespace Garraren.Protocols.Web
 
     public class CostumeEquipReq : Protocol
     {
-        public CostumeEquipReq() : base(Packet.COSTUME_EQUIP_REQ) { }
+        public CostumeEquipReq() : base(Packet.CostumeEquipReq) { }
 
         /// <summary>
         /// Both ids are 64-bit, for a total body of 16 bytes: the unit number followed by the
@@ -1060,7 +1060,7 @@ namespace Garraren.Protocols.Web
 
     public class CostumeEquipRes : Protocol
     {
-        public CostumeEquipRes() : base(Packet.COSTUME_EQUIP_RES) { }
+        public CostumeEquipRes() : base(Packet.CostumeEquipRes) { }
 
         public List<_COSTUME_INFO> Costume;
 

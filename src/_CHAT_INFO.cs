@@ -1,7 +1,4 @@
 using System.IO;
-using Garraren.Common.Packet;
-using Garraren.Protocols.Login;
-using Garraren.Protocols.Web.Model;
 
 namespace Garraren.Protocols.Web
 {

@@ -1,6 +1,4 @@
 using System.IO;
-using Garraren.Common.Packet;
-using Garraren.Protocols.Web.Model;
 using System;
 
 namespace Garraren.Protocols.Web
