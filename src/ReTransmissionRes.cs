@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     {
         public ReTransmissionRes() : base((Packet)(104)) { }
         private Protocol innerProtocol;
-        public Protocol protocol { get { return innerProtocol; } }
+        public Protocol protocol { get { return innerProtocol; } set { innerProtocol = value; } }
 
         public override void Serialize(System.IO.BinaryWriter writer)
         {
