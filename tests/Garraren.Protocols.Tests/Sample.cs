@@ -18,11 +18,6 @@ namespace Garraren.Protocols.Tests
     {
         static int next;
 
-        public static T Filled<T>() where T : Protocol, new()
-        {
-            return (T)Fill(new T(), 0);
-        }
-
         public static Protocol Fill(Protocol message, int depth)
         {
             foreach (MemberInfo member in Members(message.GetType()))
