@@ -25,7 +25,7 @@ namespace Garraren.Protocols.Tests
         public void EveryMessageRoundTrips(string name)
         {
             Type type = messages.Single(t => t.Name == name);
-            Protocol sent = Sample.Fill((Protocol)Activator.CreateInstance(type), 0);
+            Protocol sent = Sample.Fill((Protocol)Activator.CreateInstance(type));
             MemoryStream stream = new MemoryStream(Sample.Frame(sent));
 
             Protocol received = Protocol.DeserializeProtocol(new BinaryReader(stream));

@@ -18,24 +18,24 @@ namespace Garraren.Protocols.Tests
     {
         static int next;
 
-        public static Protocol Fill(Protocol message, int depth)
+        public static Protocol Fill(Protocol message)
         {
             foreach (MemberInfo member in Members(message.GetType()))
             {
                 object current = Get(member, message);
-                Set(member, message, current is Array array ? FillArray(array, depth) : Value(Type(member), depth));
+                Set(member, message, current is Array array ? FillArray(array) : Value(Type(member)));
             }
             return message;
         }
 
-        static Array FillArray(Array array, int depth)
+        static Array FillArray(Array array)
         {
             for (int i = 0; i < array.Length; ++i)
-                array.SetValue(Value(array.GetType().GetElementType(), depth), i);
+                array.SetValue(Value(array.GetType().GetElementType()), i);
             return array;
         }
 
-        static object Value(Type type, int depth)
+        static object Value(Type type)
         {
             int n = ++next;
             if (type == typeof(string)) return "한글 " + n;
@@ -49,27 +49,27 @@ namespace Garraren.Protocols.Tests
             }
             if (type == typeof(byte) || type == typeof(sbyte)) return Convert.ChangeType(n % 100 + 1, type);
             if (type.IsPrimitive) return Convert.ChangeType(n + 1000, type);
-            if (type.IsArray) return FillArray(Array.CreateInstance(type.GetElementType(), 2), depth);
-            if (type == typeof(Protocol)) return Fill(new LogInRes(), depth + 1);
-            if (typeof(Protocol).IsAssignableFrom(type)) return Fill((Protocol)Activator.CreateInstance(type), depth + 1);
+            if (type.IsArray) return FillArray(Array.CreateInstance(type.GetElementType(), 2));
+            if (type == typeof(Protocol)) return Fill(new LogInRes());
+            if (typeof(Protocol).IsAssignableFrom(type)) return Fill((Protocol)Activator.CreateInstance(type));
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
             {
                 IList list = (IList)Activator.CreateInstance(type);
                 if (type == typeof(List<Protocol>))
                 {
-                    list.Add(Fill(new LogInRes(), depth + 1));
-                    list.Add(Fill(new ReTransmissionReq(), depth + 1));
+                    list.Add(Fill(new LogInRes()));
+                    list.Add(Fill(new ReTransmissionReq()));
                     return list;
                 }
                 for (int i = 0; i < 2; ++i)
-                    list.Add(Value(type.GetGenericArguments()[0], depth));
+                    list.Add(Value(type.GetGenericArguments()[0]));
                 return list;
             }
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Dictionary<,>))
             {
                 IDictionary dictionary = (IDictionary)Activator.CreateInstance(type);
                 for (int i = 0; i < 2; ++i)
-                    dictionary.Add(Value(type.GetGenericArguments()[0], depth), Value(type.GetGenericArguments()[1], depth));
+                    dictionary.Add(Value(type.GetGenericArguments()[0]), Value(type.GetGenericArguments()[1]));
                 return dictionary;
             }
             throw new NotSupportedException(type.FullName);
