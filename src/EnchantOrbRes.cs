@@ -19,12 +19,16 @@ namespace Garraren.Protocols.Web
 
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }
         /// <summary>
-        /// Unlike the other replies, this does not replace a null enchantOrb with a default before
+        /// Like the other replies, this replaces a null enchantOrb with a default before
         /// serializing it.
         /// </summary>
         public override void Serialize(System.IO.BinaryWriter writer)
         {
             writer.Write(isSuccess);
+            if (enchantOrb == null)
+            {
+                enchantOrb = new _ORB_INFO();
+            }
             enchantOrb.Serialize(writer);
             writer.Write(balanceGold);
             SerializeList(writer, listAchieveInfo);

@@ -72,6 +72,16 @@ namespace Garraren.Protocols.Tests
         }
 
         [Fact]
+        public void AnUnsetRecordGoesOutAsADefaultOne()
+        {
+            long position;
+            EnchantOrbRes failed = (EnchantOrbRes)Read(Sample.Frame(new EnchantOrbRes { balanceGold = 500 }), out position);
+
+            Assert.Equal(0, failed.enchantOrb.OrbID);
+            Assert.Equal(500, failed.balanceGold);
+        }
+
+        [Fact]
         public void TheTwoStringFormatsAreUtf16AndUtf8AfterAByteCount()
         {
             MemoryStream stream = new MemoryStream();
