@@ -19,9 +19,8 @@ namespace Garraren.Protocols.Web
         public override void Serialize(BinaryWriter writer)
         {
             writer.Write(Timezone);
-            // This writes raw Ticks, and FromBinary reads them back with DateTimeKind.Unspecified,
-            // so the Kind is not kept.
-            writer.Write(DestinyDateTime.Ticks);
+            // ToBinary keeps the Kind, and FromBinary reads it back.
+            writer.Write(DestinyDateTime.ToBinary());
         }
 
         public override void Deserialize(BinaryReader reader)

@@ -25,9 +25,9 @@ namespace Garraren.Protocols.Web
             writer.Write((byte)type);
             writer.Write(value1);
             writer.Write(value2);
-            // This writes the raw Ticks value as 8 bytes; the reader decodes those 8 bytes with
+            // ToBinary keeps the DateTimeKind in the 8 bytes, and the reader decodes them with
             // FromBinary.
-            writer.Write(dateValue.Ticks);
+            writer.Write(dateValue.ToBinary());
         }
 
         public override void Deserialize(BinaryReader reader)
