@@ -18,13 +18,9 @@ namespace Garraren.Protocols.Web
 
 		public override void Serialize(BinaryWriter writer)
 		{
-			// If either record is null, both are replaced with new instances, so a value set on
-			// the other one is dropped.
-			if (GuildInfo == null || GuildMember == null)
-			{
-				GuildInfo = new _GUILD();
-				GuildMember = new _GUILD_MEMBER();
-			}
+			// A null record is replaced with a new instance; the other one is kept.
+			if (GuildInfo == null) GuildInfo = new _GUILD();
+			if (GuildMember == null) GuildMember = new _GUILD_MEMBER();
 			// The guild must come before the member on the wire. Deserialize reads them in this
 			// order.
 			GuildInfo.Serialize(writer);
@@ -34,8 +30,7 @@ namespace Garraren.Protocols.Web
 
 		public override void Deserialize(BinaryReader reader)
 		{
-			// Uses the same either-null rule as Serialize: both records are recreated, then filled
-			// from the stream.
+			// If either record is null, both are recreated, then filled from the stream.
 			if (GuildInfo == null || GuildMember == null)
 			{
 				GuildInfo = new _GUILD();
