@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
 		public _FRIEND_USER_INFO Friend;
 
 		public FriendInviteRes()
-            : base((ushort)Packet.FriendInviteRes)
+            : base(Packet.FriendInviteRes)
 		{
 
 		}

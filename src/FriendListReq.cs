@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	public class FriendListReq : Protocol
 	{
 		public FriendListReq()
-            : base((ushort)Packet.FriendListReq)
+            : base(Packet.FriendListReq)
 		{
 
 		}

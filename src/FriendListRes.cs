@@ -15,7 +15,7 @@ namespace Garraren.Protocols.Web
 		public List<_EXACHIEVE_INFO> ActiveExAcheive;
 
 		public FriendListRes()
-            : base((ushort)Packet.FriendListRes)
+            : base(Packet.FriendListRes)
 		{
 
 		}

@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
 		public List<String> FriendsUserPlatformID;
 
 		public FriendOutGameUserInfoReq()
-            : base((ushort)Packet.FriendOutGameUserInfoReq)
+            : base(Packet.FriendOutGameUserInfoReq)
 		{
 
 		}

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
 		public List<_FRIEND_OUT_GAME_INFO> Friends;
 
 		public FriendOutGameUserInfoRes()
-            : base((ushort)Packet.FriendOutGameUserInfoRes)
+            : base(Packet.FriendOutGameUserInfoRes)
 		{
 
 		}

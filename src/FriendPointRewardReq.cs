@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
 		public Int64 FriendsUserNo;
 
 		public FriendPointRewardReq()
-            : base((ushort)Packet.FriendPointRewardReq)
+            : base(Packet.FriendPointRewardReq)
 		{
 
 		}

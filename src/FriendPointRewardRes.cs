@@ -17,7 +17,7 @@ namespace Garraren.Protocols.Web
 		public List<_ACHIEVE_INFO> ActiveAchieve;
 
 		public FriendPointRewardRes()
-            : base((ushort)Packet.FriendPointRewardRes)
+            : base(Packet.FriendPointRewardRes)
 		{
 
 		}

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
 		public Int64 RemoveUserNo;
 
 		public FriendRemoveReq()
-            : base((ushort)Packet.FriendRemoveReq)
+            : base(Packet.FriendRemoveReq)
 		{
 
 		}

@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
 		public Int32 TodayRemoveCount;
 
 		public FriendRemoveRes()
-            : base((ushort)Packet.FriendRemoveRes)
+            : base(Packet.FriendRemoveRes)
 		{
 
 		}

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	public class FriendSearchReq : Protocol
 	{
 		public FriendSearchReq()
-            : base((ushort)Packet.FriendSearchReq)
+            : base(Packet.FriendSearchReq)
 		{
 
 		}

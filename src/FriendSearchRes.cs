@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
 		public List<_FRIEND_SEARCH_INFO> RecommendUser;
 
 		public FriendSearchRes()
-            : base((ushort)Packet.FriendSearchRes)
+            : base(Packet.FriendSearchRes)
 		{
 
 		}

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
 		public Int64 UserNo;
 
 		public FriendSendPointReq()
-            : base((ushort)Packet.FriendSendPointReq)
+            : base(Packet.FriendSendPointReq)
 		{
 
 		}

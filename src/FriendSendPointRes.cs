@@ -13,7 +13,7 @@ namespace Garraren.Protocols.Web
 		public List<_ACHIEVE_INFO> ActiveAchieve;
 
 		public FriendSendPointRes()
-            : base((ushort)Packet.FriendSendPointRes)
+            : base(Packet.FriendSendPointRes)
 		{
 
 		}

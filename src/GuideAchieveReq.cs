@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	public class GuideAchieveReq : Protocol
 	{
 		public GuideAchieveReq()
-			: base((ushort)Packet.GuideAchieveReq)
+			: base(Packet.GuideAchieveReq)
 		{
 		}
 	}

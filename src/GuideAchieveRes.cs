@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	public class GuideAchieveRes : Protocol
 	{
 		public GuideAchieveRes()
-			: base((ushort)Packet.GuideAchieveRes)
+			: base(Packet.GuideAchieveRes)
 		{
 		}
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	public class GuildAchieveListReq : Protocol
 	{
 		public GuildAchieveListReq()
-			: base((ushort)Packet.GuildAchieveListReq)
+			: base(Packet.GuildAchieveListReq)
 		{
 		}
 	}

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
 		public List<_ACHIEVE_INFO> listAchieveInfo;
 
 		public GuildAchieveListRes()
-			: base((ushort)Packet.GuildAchieveListRes)
+			: base(Packet.GuildAchieveListRes)
 		{
 		}
 

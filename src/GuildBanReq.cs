@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildBanReq : Protocol
 	{
 		public GuildBanReq()
-			: base((ushort)Packet.GuildBanReq)
+			: base(Packet.GuildBanReq)
 		{
 		}
 		public long GuildNo { get; set; }

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildBanRes : Protocol
 	{
 		public GuildBanRes()
-			: base((ushort)Packet.GuildBanRes)
+			: base(Packet.GuildBanRes)
 		{
 		}
 

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildBonusOpenReq : Protocol
 	{
 		public GuildBonusOpenReq()
-			: base((ushort)Packet.GuildBonusOpenReq)
+			: base(Packet.GuildBonusOpenReq)
 		{
 		}
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildBonusOpenRes : Protocol
 	{
 		public GuildBonusOpenRes()
-			: base((ushort)Packet.GuildBonusOpenRes)
+			: base(Packet.GuildBonusOpenRes)
 		{
 		}
 

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildBonusReq : Protocol
 	{
 		public GuildBonusReq()
-			: base((ushort)Packet.GuildBonusReq)
+			: base(Packet.GuildBonusReq)
 		{
 		}
 

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	public class GuildBonusRes : Protocol
 	{
 		public GuildBonusRes()
-			: base((ushort)Packet.GuildBonusRes)
+			: base(Packet.GuildBonusRes)
 		{
 		}
 	

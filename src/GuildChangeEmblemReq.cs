@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildChangeEmblemReq : Protocol
 	{
 		public GuildChangeEmblemReq()
-			: base((ushort)Packet.GuildChangeEmblemReq)
+			: base(Packet.GuildChangeEmblemReq)
 		{
 		}
 		public long GuildNo { get; set; }

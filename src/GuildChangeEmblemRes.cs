@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildChangeEmblemRes : Protocol
 	{
 		public GuildChangeEmblemRes()
-			: base((ushort)Packet.GuildChangeEmblemRes)
+			: base(Packet.GuildChangeEmblemRes)
 		{
 
 		}

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildChangeJoinTypeReq : Protocol
 	{
 		public GuildChangeJoinTypeReq()
-			: base((ushort)Packet.GuildChangeJoinTypeReq)
+			: base(Packet.GuildChangeJoinTypeReq)
 		{
 		}
 		public long GuildNo { get; set; }

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildChangeJoinTypeRes : Protocol
 	{
 		public GuildChangeJoinTypeRes()
-			: base((ushort)Packet.GuildChangeJoinTypeRes)
+			: base(Packet.GuildChangeJoinTypeRes)
 		{
 		}
 

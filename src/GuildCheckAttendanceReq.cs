@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildCheckAttendanceReq : Protocol
 	{
 		public GuildCheckAttendanceReq()
-			: base((ushort)Packet.GuildCheckAttendanceReq)
+			: base(Packet.GuildCheckAttendanceReq)
 		{
 		}
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildCheckAttendanceRes : Protocol
 	{
 		public GuildCheckAttendanceRes()
-			: base((ushort)Packet.GuildCheckAttendanceRes)
+			: base(Packet.GuildCheckAttendanceRes)
 		{
 		}
 

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildCreateReq : Protocol
 	{
 		public GuildCreateReq()
-			: base((ushort)Packet.GuildCreateReq)
+			: base(Packet.GuildCreateReq)
 		{
 		}
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildCreateRes : Protocol
 	{
-		public GuildCreateRes() : base((ushort)Packet.GuildCreateRes)
+		public GuildCreateRes() : base(Packet.GuildCreateRes)
 		{
 		}
 

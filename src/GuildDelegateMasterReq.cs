@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildDelegateMasterReq : Protocol
 	{
 		public GuildDelegateMasterReq()
-			: base((ushort)Packet.GuildDelegateMasterReq)
+			: base(Packet.GuildDelegateMasterReq)
 		{
 		}
 		public long GuildNo { get; set; }

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildDelegateMasterRes : Protocol
 	{
 		public GuildDelegateMasterRes()
-			: base((ushort)Packet.GuildDelegateMasterRes)
+			: base(Packet.GuildDelegateMasterRes)
 		{
 		}
 		public _GUILD GuildInfo { get; set; }

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	public class GuildEscapeDelayTimeReq : Protocol
 	{
 		public GuildEscapeDelayTimeReq()
-			: base((ushort)Packet.GuildEscapeDelayTimeReq)
+			: base(Packet.GuildEscapeDelayTimeReq)
 		{
 		}
 	}

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildEscapeDelayTimeRes : Protocol
 	{
 		public GuildEscapeDelayTimeRes()
-			: base((ushort)Packet.GuildEscapeDelayTimeRes)
+			: base(Packet.GuildEscapeDelayTimeRes)
 		{
 		}
 

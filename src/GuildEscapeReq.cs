@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildEscapeReq : Protocol
 	{
 		public GuildEscapeReq()
-			: base((ushort)Packet.GuildEscapeReq)
+			: base(Packet.GuildEscapeReq)
 		{
 		}
 		public long GuildNo { get; set; }

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildEscapeRes : Protocol
 	{
 		public GuildEscapeRes()
-			: base((ushort)Packet.GuildEscapeRes)
+			: base(Packet.GuildEscapeRes)
 		{
 		}
 

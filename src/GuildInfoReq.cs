@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	public class GuildInfoReq : Protocol
 	{
 		public GuildInfoReq()
-			: base((ushort)Packet.GuildInfoReq)
+			: base(Packet.GuildInfoReq)
 		{
 		}
 	}

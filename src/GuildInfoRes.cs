@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildInfoRes : Protocol
 	{
 		public GuildInfoRes()
-			: base((ushort)Packet.GuildInfoRes)
+			: base(Packet.GuildInfoRes)
 		{
 		}
 

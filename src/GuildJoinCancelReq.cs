@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildJoinCancelReq : Protocol
 	{
 		public GuildJoinCancelReq()
-			: base((ushort)Packet.GuildJoinCancelReq)
+			: base(Packet.GuildJoinCancelReq)
 		{
 		}
 		public long nGuildNo { get; set; }

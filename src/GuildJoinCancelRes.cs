@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildJoinCancelRes : Protocol
 	{
 		public GuildJoinCancelRes()
-			: base((ushort)Packet.GuildJoinCancelRes)
+			: base(Packet.GuildJoinCancelRes)
 		{
 		}
 

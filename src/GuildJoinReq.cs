@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildJoinReq : Protocol
 	{
 		public GuildJoinReq()
-			: base((ushort)Packet.GuildJoinReq)
+			: base(Packet.GuildJoinReq)
 		{
 		}
 

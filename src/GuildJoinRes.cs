@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildJoinRes : Protocol
 	{
 		public GuildJoinRes()
-			: base((ushort)Packet.GuildJoinRes)
+			: base(Packet.GuildJoinRes)
 		{
 		}
 		public bool bAutoJoin { get; set; }

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class GuildJoinResponseReq : Protocol
     {
         public GuildJoinResponseReq()
-            :base((ushort)Packet.GuildJoinResponseReq)
+            :base(Packet.GuildJoinResponseReq)
         {
 
         }

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	public class GuildJoinResponseRes : Protocol
 	{
 		public GuildJoinResponseRes()
-			: base((ushort)Packet.GuildJoinResponseRes)
+			: base(Packet.GuildJoinResponseRes)
 		{
 		}
 

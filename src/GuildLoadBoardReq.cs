@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildLoadBoardReq : Protocol
 	{
 		public GuildLoadBoardReq()
-			: base((ushort)Packet.GuildLoadBoardReq)
+			: base(Packet.GuildLoadBoardReq)
 		{
 		}
 		public long GuildNo { get; set; }

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildLoadBoardRes : Protocol
 	{
 		public GuildLoadBoardRes()
-			: base((ushort)Packet.GuildLoadBoardRes)
+			: base(Packet.GuildLoadBoardRes)
 		{
 		}
 

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildMemberListReq : Protocol
 	{
 		public GuildMemberListReq()
-			: base((ushort)Packet.GuildMemberListReq)
+			: base(Packet.GuildMemberListReq)
 		{
 		}
 		public long nGuildNo { get; set; }

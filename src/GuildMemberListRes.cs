@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildMemberListRes : Protocol
 	{
 		public GuildMemberListRes()
-			: base((ushort)Packet.GuildMemberListRes)
+			: base(Packet.GuildMemberListRes)
 		{
 		}
 

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildNameDuplicateCheckReq : Protocol
 	{
 		public GuildNameDuplicateCheckReq()
-			: base((ushort)Packet.GuildNameDuplicateCheckReq)
+			: base(Packet.GuildNameDuplicateCheckReq)
 		{
 		}
 

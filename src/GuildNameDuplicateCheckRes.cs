@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	public class GuildNameDuplicateCheckRes : Protocol
 	{
 		public GuildNameDuplicateCheckRes()
-			: base((ushort)Packet.GuildNameDuplicateCheckRes)
+			: base(Packet.GuildNameDuplicateCheckRes)
 		{
 		}
 	}

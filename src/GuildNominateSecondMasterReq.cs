@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildNominateSecondMasterReq : Protocol
 	{
 		public GuildNominateSecondMasterReq()
-			: base((ushort)Packet.GuildNominateSecondMasterReq)
+			: base(Packet.GuildNominateSecondMasterReq)
 		{
 		}
 		public long GuildNo { get; set; }

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildNominateSecondMasterRes : Protocol
 	{
 		public GuildNominateSecondMasterRes()
-			: base((ushort)Packet.GuildNominateSecondMasterRes)
+			: base(Packet.GuildNominateSecondMasterRes)
 		{
 		}
 		public List<_GUILD_MEMBER> listMemberInfo { get; set; }

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildNoticeReq : Protocol
 	{
 		public GuildNoticeReq()
-			: base((ushort)Packet.GuildNoticeReq)
+			: base(Packet.GuildNoticeReq)
 		{
 		}
 

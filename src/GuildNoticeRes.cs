@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	public class GuildNoticeRes : Protocol
 	{
 		public GuildNoticeRes()
-			: base((ushort)Packet.GuildNoticeRes)
+			: base(Packet.GuildNoticeRes)
 		{
 		}
         

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	public class GuildRecommendListReq : Protocol
 	{
 		public GuildRecommendListReq()
-			: base((ushort)Packet.GuildRecommendListReq)
+			: base(Packet.GuildRecommendListReq)
 		{
 		}
 	}

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildRecommendListRes : Protocol
 	{
 		public GuildRecommendListRes()
-			: base((ushort)Packet.GuildRecommendListRes)
+			: base(Packet.GuildRecommendListRes)
 		{
 		}
 

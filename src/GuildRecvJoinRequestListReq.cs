@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class GuildRecvJoinRequestListReq : Protocol
 	{
 		public GuildRecvJoinRequestListReq()
-			: base((ushort)Packet.GuildRecvJoinRequestListReq)
+			: base(Packet.GuildRecvJoinRequestListReq)
 		{
 		}
 		public Int64 GuildNo { get; set; }

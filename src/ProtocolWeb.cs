@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         /// The first client message. The version fields are two 16-bit values, followed by one byte
         /// for SignType.
         /// </summary>
-        public HandShakeReq() : base((Packet)(ushort)Packet.HandShakeReq) { }
+        public HandShakeReq() : base(Packet.HandShakeReq) { }
 
         public short VersionMajor { get; set; }
         public short VersionMinor { get; set; }
@@ -34,7 +34,7 @@ namespace Garraren.Protocols.Web
 
     public class HandShakeRes : Protocol
     {
-        public HandShakeRes() : base((Packet)(ushort)Packet.HandShakeRes) { }
+        public HandShakeRes() : base(Packet.HandShakeRes) { }
 
         /// <summary>
         /// The four keys are written in order Key1 to Key4. The receiver must read them back in
@@ -83,7 +83,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class LogInReq : Protocol
     {
-        public LogInReq() : base((Packet)(ushort)Packet.LogInReq) { }
+        public LogInReq() : base(Packet.LogInReq) { }
 
 		public string FenretoPID { get; set; }
 		public _NM_CHANNEL_INFO FenretoCID { get; set; }
@@ -141,7 +141,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class LogInRes : Protocol
 	{
-		public LogInRes() : base((Packet)(ushort)Packet.LogInRes) { }
+		public LogInRes() : base(Packet.LogInRes) { }
 
 		public long UserNo { get; set; }
 		public uint Hash { get; set; }
@@ -188,7 +188,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class LoadUserInfoReq : Protocol
 	{
-		public LoadUserInfoReq() : base((Packet)(ushort)Packet.LoadUserInfoReq) { }
+		public LoadUserInfoReq() : base(Packet.LoadUserInfoReq) { }
 
 		public long UserNo { get; set; }
 
@@ -205,7 +205,7 @@ namespace Garraren.Protocols.Web
 
 	public class LoadUserInfoRes : Protocol
 	{
-		public LoadUserInfoRes() : base((Packet)(ushort)Packet.LoadUserInfoRes) { }
+		public LoadUserInfoRes() : base(Packet.LoadUserInfoRes) { }
 
 		/// <summary>
 		/// Defaulted when null before writing, so the response always carries a full _USER_INFO
@@ -236,7 +236,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class LoadUnitOrbInfoReq : Protocol
     {
-        public LoadUnitOrbInfoReq() : base((Packet)(ushort)Packet.LoadUnitOrbInfoReq) { }
+        public LoadUnitOrbInfoReq() : base(Packet.LoadUnitOrbInfoReq) { }
 
         public long nUserNo { get; set; }
         /// <summary>
@@ -259,7 +259,7 @@ namespace Garraren.Protocols.Web
 
     public class LoadUnitOrbInfoRes : Protocol
     {
-        public LoadUnitOrbInfoRes() : base((Packet)(ushort)Packet.LoadUnitOrbInfoRes) { }
+        public LoadUnitOrbInfoRes() : base(Packet.LoadUnitOrbInfoRes) { }
 
         public List<_ORB_INFO> listOrbInfo { get; set; }
         
@@ -276,7 +276,7 @@ namespace Garraren.Protocols.Web
     // 아이템 판매
     public class ItemSellReq : Protocol
     {
-        public ItemSellReq() : base((Packet)(ushort)Packet.ItemSellReq) { }
+        public ItemSellReq() : base(Packet.ItemSellReq) { }
 
         public byte ItemType { get; set; }
         public List<long> listItemNo { get; set; }
@@ -298,7 +298,7 @@ namespace Garraren.Protocols.Web
 
     public class ItemSellRes : Protocol
     {
-        public ItemSellRes() : base((Packet)(ushort)Packet.ItemSellRes) { }
+        public ItemSellRes() : base(Packet.ItemSellRes) { }
 
         /// <summary>
         /// Sale result. The two lists come first, then the two gold ints, then costumes.
@@ -402,7 +402,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class PvpMatchReq : Protocol
 	{
-		public PvpMatchReq() : base((Packet)(ushort)Packet.PvpMatchReq) { }
+		public PvpMatchReq() : base(Packet.PvpMatchReq) { }
 
 		public _PVP_LEAGUE League { get; set; }
 
@@ -425,7 +425,7 @@ namespace Garraren.Protocols.Web
 
 	public class PvpMatchRes : Protocol
 	{
-		public PvpMatchRes() : base((Packet)(ushort)Packet.PvpMatchRes) { }
+		public PvpMatchRes() : base(Packet.PvpMatchRes) { }
 
         /// <summary>
         /// Match result. Stamina data comes first, then the opponent, then the lists. The comment
@@ -490,12 +490,12 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class LoadMailListReq : Protocol
 	{
-		public LoadMailListReq() : base((Packet)(ushort)Packet.LoadMailListReq) { }
+		public LoadMailListReq() : base(Packet.LoadMailListReq) { }
 	}
 
 	public class LoadMailListRes : Protocol
 	{
-		public LoadMailListRes() : base((Packet)(ushort)Packet.LoadMailListRes) { }
+		public LoadMailListRes() : base(Packet.LoadMailListRes) { }
 
 		public List<_MAIL_INFO> mail { get; set; }
 
@@ -515,7 +515,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PROTOCOL_CHAT_LOGIN_REQ : Protocol
     {
-        public PROTOCOL_CHAT_LOGIN_REQ() : base((Packet)(ushort)Packet.PROTOCOL_CHAT_LOGIN_REQ) { }
+        public PROTOCOL_CHAT_LOGIN_REQ() : base(Packet.PROTOCOL_CHAT_LOGIN_REQ) { }
 
 			public long nUserNo{ get; set; }
 			public uint nLoginKey{ get; set; }
@@ -544,7 +544,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class PROTOCOL_CHAT_LOGIN_RES : Protocol
 	{
-		public PROTOCOL_CHAT_LOGIN_RES() : base((Packet)(ushort)Packet.PROTOCOL_CHAT_LOGIN_RES) { }
+		public PROTOCOL_CHAT_LOGIN_RES() : base(Packet.PROTOCOL_CHAT_LOGIN_RES) { }
 	}
 
     /// <summary>
@@ -552,7 +552,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PROTOCOL_CHAT_SEND_MESSAGE : Protocol
     {
-        public PROTOCOL_CHAT_SEND_MESSAGE() : base((Packet)(ushort)Packet.PROTOCOL_CHAT_SEND_MESSAGE) { }
+        public PROTOCOL_CHAT_SEND_MESSAGE() : base(Packet.PROTOCOL_CHAT_SEND_MESSAGE) { }
 
         public _CHAT_INFO chatInfo { get; set; }
 
@@ -575,7 +575,7 @@ namespace Garraren.Protocols.Web
 
     public class PROTOCOL_CHAT_RECEIVE_MESSAGE : Protocol
     {
-        public PROTOCOL_CHAT_RECEIVE_MESSAGE() : base((Packet)(ushort)Packet.PROTOCOL_CHAT_RECEIVE_MESSAGE) { }
+        public PROTOCOL_CHAT_RECEIVE_MESSAGE() : base(Packet.PROTOCOL_CHAT_RECEIVE_MESSAGE) { }
 
         public _CHAT_INFO chatInfo { get; set; }
 
@@ -601,7 +601,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PROTOCOL_CHAT_CHANGE_CHANNEL_REQ : Protocol
     {
-        public PROTOCOL_CHAT_CHANGE_CHANNEL_REQ() : base((Packet)(ushort)Packet.PROTOCOL_CHAT_CHANGE_CHANNEL_REQ) { }
+        public PROTOCOL_CHAT_CHANGE_CHANNEL_REQ() : base(Packet.PROTOCOL_CHAT_CHANGE_CHANNEL_REQ) { }
 
         public int nChannelId { get; set; }
 
@@ -618,7 +618,7 @@ namespace Garraren.Protocols.Web
 
     public class PROTOCOL_CHAT_CHANGE_CHANNEL_RES : Protocol
     {
-        public PROTOCOL_CHAT_CHANGE_CHANNEL_RES() : base((Packet)(ushort)Packet.PROTOCOL_CHAT_CHANGE_CHANNEL_RES) { }
+        public PROTOCOL_CHAT_CHANGE_CHANNEL_RES() : base(Packet.PROTOCOL_CHAT_CHANGE_CHANNEL_RES) { }
 
         public int nChannelId { get; set; }
 
@@ -638,12 +638,12 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class PROTOCOL_CHAT_ALIVE_REQ : Protocol
 	{
-		public PROTOCOL_CHAT_ALIVE_REQ() : base((Packet)(ushort)Packet.PROTOCOL_CHAT_ALIVE_REQ) { }
+		public PROTOCOL_CHAT_ALIVE_REQ() : base(Packet.PROTOCOL_CHAT_ALIVE_REQ) { }
 	}
 
 	public class PROTOCOL_CHAT_ALIVE_RES : Protocol
 	{
-		public PROTOCOL_CHAT_ALIVE_RES() : base((Packet)(ushort)Packet.PROTOCOL_CHAT_ALIVE_RES) { }
+		public PROTOCOL_CHAT_ALIVE_RES() : base(Packet.PROTOCOL_CHAT_ALIVE_RES) { }
 	}
 
     //--------------------------------------------------------------------------
@@ -654,11 +654,11 @@ namespace Garraren.Protocols.Web
         /// The id enum name (PVP_ACHIEVE_REQ) differs from the class name, so look up the class by
         /// the enum value.
         /// </summary>
-        public PVPAchieveListReq() : base((Packet)(ushort)Packet.PVPAchieveListReq) { }
+        public PVPAchieveListReq() : base(Packet.PVPAchieveListReq) { }
     }
     public class PVPAchieveListRes : Protocol
     {
-        public PVPAchieveListRes() : base((Packet)(ushort)Packet.PVPAchieveListRes) { }
+        public PVPAchieveListRes() : base(Packet.PVPAchieveListRes) { }
         public List<_ACHIEVE_INFO> listAchieveInfo;
         public override void Serialize(BinaryWriter writer)
         {
@@ -676,7 +676,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class LoadSelectingPacketReq : Protocol
     {
-        public LoadSelectingPacketReq() : base((Packet)(ushort)Packet.LoadSelectingPacketReq) { }
+        public LoadSelectingPacketReq() : base(Packet.LoadSelectingPacketReq) { }
 
         public List<Packet> LoadingPacketList { get; set; }
 
@@ -707,7 +707,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class LoadSelectingPacketRes : Protocol
     {
-        public LoadSelectingPacketRes() : base((Packet)(ushort)Packet.LoadSelectingPacketRes) { }
+        public LoadSelectingPacketRes() : base(Packet.LoadSelectingPacketRes) { }
 
         public List<Protocol> LoadingProtocolList { get; set; }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
 		/// Response listing join requests a guild has received, carried as a list of guild member
 		/// records.
 		/// </summary>
-		public GuildRecvJoinRequestListRes() : base((Packet)(ushort)Packet.GuildRecvJoinRequestListRes) { }
+		public GuildRecvJoinRequestListRes() : base(Packet.GuildRecvJoinRequestListRes) { }
 		public List<_GUILD_MEMBER> listJoinReqUser { get; set; }
 		public override void Serialize(BinaryWriter writer)
 		{
@@ -30,7 +30,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildRemoveSecondMasterReq : Protocol
 	{
-		public GuildRemoveSecondMasterReq() : base((Packet)(ushort)Packet.GuildRemoveSecondMasterReq) { }
+		public GuildRemoveSecondMasterReq() : base(Packet.GuildRemoveSecondMasterReq) { }
 		public long GuildNo { get; set; }
 		public long UserNo { get; set; }
 		public override void Serialize(BinaryWriter writer)
@@ -51,7 +51,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildRemoveSecondMasterRes : Protocol
 	{
-		public GuildRemoveSecondMasterRes() : base((Packet)(ushort)Packet.GuildRemoveSecondMasterRes) { }
+		public GuildRemoveSecondMasterRes() : base(Packet.GuildRemoveSecondMasterRes) { }
 		public List<_GUILD_MEMBER> listMemberInfo { get; set; }
 		public override void Serialize(BinaryWriter writer)
 		{
@@ -68,7 +68,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildSearchReq : Protocol
 	{
-		public GuildSearchReq() : base((Packet)(ushort)Packet.GuildSearchReq) { }
+		public GuildSearchReq() : base(Packet.GuildSearchReq) { }
 		public string szGuildName { get; set; }
 		public override void Serialize(BinaryWriter writer)
 		{
@@ -84,7 +84,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildSearchRes : Protocol
 	{
-		public GuildSearchRes() : base((Packet)(ushort)Packet.GuildSearchRes) { }
+		public GuildSearchRes() : base(Packet.GuildSearchRes) { }
 		public _GUILD GuildInfo { get; set; }
 		public override void Serialize(BinaryWriter writer)
 		{
@@ -109,14 +109,14 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildSendJoinRequestListReq : Protocol
 	{
-		public GuildSendJoinRequestListReq() : base((Packet)(ushort)Packet.GuildSendJoinRequestListReq) { }
+		public GuildSendJoinRequestListReq() : base(Packet.GuildSendJoinRequestListReq) { }
 	}
 	/// <summary>
 	/// Lists the guilds the user has applied to, as full _GUILD records.
 	/// </summary>
 	public class GuildSendJoinRequestListRes : Protocol
 	{
-		public GuildSendJoinRequestListRes() : base((Packet)(ushort)Packet.GuildSendJoinRequestListRes) { }
+		public GuildSendJoinRequestListRes() : base(Packet.GuildSendJoinRequestListRes) { }
 		public List<_GUILD> listGuildInfo { get; set; }
 		public override void Serialize(BinaryWriter writer)
 		{
@@ -133,7 +133,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildWriteBoardReq : Protocol
 	{
-		public GuildWriteBoardReq() : base((Packet)(ushort)Packet.GuildWriteBoardReq) { }
+		public GuildWriteBoardReq() : base(Packet.GuildWriteBoardReq) { }
 		public long GuildNo { get; set; }
 		public string Message { get; set; }
 		public override void Serialize(BinaryWriter writer)
@@ -152,7 +152,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildWriteBoardRes : Protocol
 	{
-		public GuildWriteBoardRes() : base((Packet)(ushort)Packet.GuildWriteBoardRes) { }
+		public GuildWriteBoardRes() : base(Packet.GuildWriteBoardRes) { }
 		public List<_GUILD_BOARD> Board { get; set; }
 		public override void Serialize(BinaryWriter writer)
 		{
@@ -170,7 +170,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildWriteIntroduceTextReq : Protocol
 	{
-		public GuildWriteIntroduceTextReq() : base((Packet)(ushort)Packet.GuildWriteIntroduceTextReq) { }
+		public GuildWriteIntroduceTextReq() : base(Packet.GuildWriteIntroduceTextReq) { }
 		public long GuildNo { get; set; }
 		public string Message { get; set; }
 		public override void Serialize(BinaryWriter writer)
@@ -186,7 +186,7 @@ namespace Garraren.Protocols.Web
 	}
 	public class GuildWriteIntroduceTextRes : Protocol
 	{
-		public GuildWriteIntroduceTextRes() : base((Packet)(ushort)Packet.GuildWriteIntroduceTextRes) { }
+		public GuildWriteIntroduceTextRes() : base(Packet.GuildWriteIntroduceTextRes) { }
 		/// <summary>
 		/// The updated guild after the introduction change. Like GuildSearchRes, it falls back to a
 		/// default record when null.
@@ -209,7 +209,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class GuildWriteUserCommentReq : Protocol
 	{
-		public GuildWriteUserCommentReq() : base((Packet)(ushort)Packet.GuildWriteUserCommentReq) { }
+		public GuildWriteUserCommentReq() : base(Packet.GuildWriteUserCommentReq) { }
 		public long GuildNo { get; set; }
 		public string Comment { get; set; }
 		public override void Serialize(BinaryWriter writer)
@@ -225,7 +225,7 @@ namespace Garraren.Protocols.Web
 	}
 	public class GuildWriteUserCommentRes : Protocol
 	{
-		public GuildWriteUserCommentRes() : base((Packet)(ushort)Packet.GuildWriteUserCommentRes) { }
+		public GuildWriteUserCommentRes() : base(Packet.GuildWriteUserCommentRes) { }
 		/// <summary>
 		/// Member list returned after a comment update.
 		/// </summary>
@@ -246,11 +246,11 @@ namespace Garraren.Protocols.Web
 		/// <summary>
 		/// Empty body. Only the packet id is sent.
 		/// </summary>
-		public ImageEventListReq() : base((Packet)(ushort)Packet.ImageEventListReq) { }
+		public ImageEventListReq() : base(Packet.ImageEventListReq) { }
 	}
 	public class ImageEventListRes : Protocol
 	{
-		public ImageEventListRes() : base((Packet)(ushort)Packet.ImageEventListRes) { }
+		public ImageEventListRes() : base(Packet.ImageEventListRes) { }
 		/// <summary>
 		/// The image event list is carried as _EVENT_ACHIEVE records.
 		/// </summary>
@@ -272,11 +272,11 @@ namespace Garraren.Protocols.Web
 		/// This uses the JARVIS_INFO_REQ id, not a name derived from the class name, so the id enum
 		/// and the class name differ here.
 		/// </summary>
-		public JarvisListReq() : base((Packet)(ushort)Packet.JarvisListReq) { }
+		public JarvisListReq() : base(Packet.JarvisListReq) { }
 	}
 	public class JarvisListRes : Protocol
 	{
-		public JarvisListRes() : base((Packet)(ushort)Packet.JarvisListRes) { }
+		public JarvisListRes() : base(Packet.JarvisListRes) { }
 		/// <summary>
 		/// A public field, not a property. That has no effect on the wire layout.
 		/// </summary>
@@ -298,7 +298,7 @@ namespace Garraren.Protocols.Web
 		/// Agent-to-web relay of a stored response for one user. The UserNo here is written before
 		/// the nested ProtocolRes, which carries its own UserNo as well.
 		/// </summary>
-		public PROTOCOL_AGENT_WEB_GET_RES_PACKET_RESPONSE() : base((Packet)(ushort)Packet.PROTOCOL_AGENT_WEB_GET_RES_PACKET_RESPONSE) { }
+		public PROTOCOL_AGENT_WEB_GET_RES_PACKET_RESPONSE() : base(Packet.PROTOCOL_AGENT_WEB_GET_RES_PACKET_RESPONSE) { }
 		public long UserNo;
 		public ProtocolRes Response;
 		public override void Serialize(BinaryWriter writer)
@@ -319,7 +319,7 @@ namespace Garraren.Protocols.Web
 
 	public class PROTOCOL_AGENT_WEB_PVP_CLEAR_REQUEST : Protocol
 	{
-		public PROTOCOL_AGENT_WEB_PVP_CLEAR_REQUEST() : base((Packet)(ushort)Packet.PROTOCOL_AGENT_WEB_PVP_CLEAR_REQUEST) { }
+		public PROTOCOL_AGENT_WEB_PVP_CLEAR_REQUEST() : base(Packet.PROTOCOL_AGENT_WEB_PVP_CLEAR_REQUEST) { }
 		/// <summary>
 		/// The region is sent as a single byte, so any eRegion value above 255 would be truncated
 		/// by this cast.
@@ -341,7 +341,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class PROTOCOL_SERVER_TO_SERVER_PR_REQ : Protocol
 	{
-		public PROTOCOL_SERVER_TO_SERVER_PR_REQ() : base((Packet)(ushort)Packet.PROTOCOL_SERVER_TO_SERVER_PR_REQ) { }
+		public PROTOCOL_SERVER_TO_SERVER_PR_REQ() : base(Packet.PROTOCOL_SERVER_TO_SERVER_PR_REQ) { }
 		public int ServerId;
 		public byte ServerType;
 		public override void Serialize(BinaryWriter writer)
@@ -357,7 +357,7 @@ namespace Garraren.Protocols.Web
 	}
 	public class PROTOCOL_SERVER_TO_SERVER_PR_RES : Protocol
 	{
-		public PROTOCOL_SERVER_TO_SERVER_PR_RES() : base((Packet)(ushort)Packet.PROTOCOL_SERVER_TO_SERVER_PR_RES) { }
+		public PROTOCOL_SERVER_TO_SERVER_PR_RES() : base(Packet.PROTOCOL_SERVER_TO_SERVER_PR_RES) { }
 		public int ServerId;
 		public byte ServerType;
 		public override void Serialize(BinaryWriter writer)
@@ -378,7 +378,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class PROTOCOL_WEB_AGENT_GET_RES_PACKET_REQUEST : Protocol
 	{
-		public PROTOCOL_WEB_AGENT_GET_RES_PACKET_REQUEST() : base((Packet)(ushort)Packet.PROTOCOL_WEB_AGENT_GET_RES_PACKET_REQUEST) { }
+		public PROTOCOL_WEB_AGENT_GET_RES_PACKET_REQUEST() : base(Packet.PROTOCOL_WEB_AGENT_GET_RES_PACKET_REQUEST) { }
 
 		public long UserNo;
 		public uint PacketNo;
@@ -400,7 +400,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class PROTOCOL_WEB_AGENT_REG_RES_PACKET_ASYNC_REQUEST : Protocol
 	{
-		public PROTOCOL_WEB_AGENT_REG_RES_PACKET_ASYNC_REQUEST() : base((Packet)(ushort)Packet.PROTOCOL_WEB_AGENT_REG_RES_PACKET_ASYNC_REQUEST) { }
+		public PROTOCOL_WEB_AGENT_REG_RES_PACKET_ASYNC_REQUEST() : base(Packet.PROTOCOL_WEB_AGENT_REG_RES_PACKET_ASYNC_REQUEST) { }
 		public long UserNo;
 		public ProtocolRes Response;
 		public override void Serialize(BinaryWriter writer)

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpRankReq : Protocol
     {
-        public PvpRankReq() : base((Packet)(91)) { }
+        public PvpRankReq() : base(Packet.PvpRankReq) { }
         public _PVP_LEAGUE League { get; set; }
         public eRankType rankType;
 

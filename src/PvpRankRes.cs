@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpRankRes : Protocol
     {
-        public PvpRankRes() : base((Packet)(92)) { }
+        public PvpRankRes() : base(Packet.PvpRankRes) { }
         public eRankType rankType;
         public List<_PVP_USER> pvpRank;
         /// <summary>

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpResultReq : Protocol
     {
-        public PvpResultReq() : base((Packet)(95)) { }
+        public PvpResultReq() : base(Packet.PvpResultReq) { }
         public _PVP_LEAGUE League { get; set; }
         public ePvpResultType resultType;
         public string token;

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpResultRes : Protocol
     {
-        public PvpResultRes() : base((Packet)(96)) { }
+        public PvpResultRes() : base(Packet.PvpResultRes) { }
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }
         public int score;
         public int rank;

@@ -5,6 +5,6 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpRewardReq : Protocol
     {
-        public PvpRewardReq() : base((Packet)(304)) { }
+        public PvpRewardReq() : base(Packet.PvpRewardReq) { }
     }
 }

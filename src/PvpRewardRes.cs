@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpRewardRes : Protocol
     {
-        public PvpRewardRes() : base((Packet)(305)) { }
+        public PvpRewardRes() : base(Packet.PvpRewardRes) { }
         public bool IsShowReward;
         public List<_PVP_REWARD> Reward;
         public List<_PVP_HISTORY> History;

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpScheduleReq : Protocol
     {
-        public PvpScheduleReq() : base((Packet)(298)) { }
+        public PvpScheduleReq() : base(Packet.PvpScheduleReq) { }
 
         public override void Serialize(System.IO.BinaryWriter writer)
         {

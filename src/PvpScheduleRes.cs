@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpScheduleRes : Protocol
     {
-        public PvpScheduleRes() : base((Packet)(299)) { }
+        public PvpScheduleRes() : base(Packet.PvpScheduleRes) { }
         public _PVP_SCHEDULE nowSchedule;
         public _PVP_SCHEDULE nextSchedule;
 

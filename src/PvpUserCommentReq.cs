@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpUserCommentReq : Protocol
     {
-        public PvpUserCommentReq() : base((Packet)(99)) { }
+        public PvpUserCommentReq() : base(Packet.PvpUserCommentReq) { }
         public string comment;
 
         public override void Serialize(System.IO.BinaryWriter writer)

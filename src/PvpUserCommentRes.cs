@@ -5,6 +5,6 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpUserCommentRes : Protocol
     {
-        public PvpUserCommentRes() : base((Packet)(100)) { }
+        public PvpUserCommentRes() : base(Packet.PvpUserCommentRes) { }
     }
 }

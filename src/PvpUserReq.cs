@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpUserReq : Protocol
     {
-        public PvpUserReq() : base((Packet)(89)) { }
+        public PvpUserReq() : base(Packet.PvpUserReq) { }
         public _PVP_LEAGUE League { get; set; }
 
         public override void Serialize(System.IO.BinaryWriter writer)

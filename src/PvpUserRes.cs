@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class PvpUserRes : Protocol
     {
-        public PvpUserRes() : base((Packet)(90)) { }
+        public PvpUserRes() : base(Packet.PvpUserRes) { }
         public _PVP Pvp;
 
         public override void Serialize(System.IO.BinaryWriter writer)

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReTransmissionReq : Protocol
     {
-        public ReTransmissionReq() : base((Packet)(103)) { }
+        public ReTransmissionReq() : base(Packet.ReTransmissionReq) { }
         public uint PacketNo { get; set; }
 
         public override void Serialize(System.IO.BinaryWriter writer)

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReTransmissionRes : Protocol
     {
-        public ReTransmissionRes() : base((Packet)(104)) { }
+        public ReTransmissionRes() : base(Packet.ReTransmissionRes) { }
         private Protocol innerProtocol;
         public Protocol protocol { get { return innerProtocol; } set { innerProtocol = value; } }
 

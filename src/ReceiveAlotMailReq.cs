@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReceiveAlotMailReq : Protocol
     {
-        public ReceiveAlotMailReq() : base((Packet)(51)) { }
+        public ReceiveAlotMailReq() : base(Packet.ReceiveAlotMailReq) { }
         public eMail mailType;
 
         public override void Serialize(System.IO.BinaryWriter writer)

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReceiveAlotMailRes : Protocol
     {
-        public ReceiveAlotMailRes() : base((Packet)(52)) { }
+        public ReceiveAlotMailRes() : base(Packet.ReceiveAlotMailRes) { }
         public List<_ACHIEVE_INFO> listAchieve { get; set; }
         public _USER_INFO userInfo;
         public List<_MAIL_INFO> mail;

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReceiveMailReq : Protocol
     {
-        public ReceiveMailReq() : base((Packet)(49)) { }
+        public ReceiveMailReq() : base(Packet.ReceiveMailReq) { }
         public long mailNo;
 
         public override void Serialize(System.IO.BinaryWriter writer)

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReceiveMailRes : Protocol
     {
-        public ReceiveMailRes() : base((Packet)(50)) { }
+        public ReceiveMailRes() : base(Packet.ReceiveMailRes) { }
         public List<_ACHIEVE_INFO> listAchieve { get; set; }
         public _USER_INFO userInfo { get; set; }
         public long receiveMailNo { get; set; }

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReinForceUnitReq : Protocol
     {
-        public ReinForceUnitReq() : base((Packet)(17)) { }
+        public ReinForceUnitReq() : base(Packet.ReinForceUnitReq) { }
         public long nTargetUnitNo;
         public List<long> listSourceUnitNo;
 

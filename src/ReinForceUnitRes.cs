@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ReinForceUnitRes : Protocol
     {
-        public ReinForceUnitRes() : base((Packet)(18)) { }
+        public ReinForceUnitRes() : base(Packet.ReinForceUnitRes) { }
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }
         public int nGold;
         public int nSuccessGrade;

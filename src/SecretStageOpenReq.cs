@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class SecretStageOpenReq : Protocol
     {
-        public SecretStageOpenReq() : base((Packet)(129)) { }
+        public SecretStageOpenReq() : base(Packet.SecretStageOpenReq) { }
         public Int16 openType { get; set; }
         public Int32 stagePieceId { get; set; }
 

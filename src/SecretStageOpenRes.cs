@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class SecretStageOpenRes : Protocol
     {
-        public SecretStageOpenRes() : base((Packet)(130)) { }
+        public SecretStageOpenRes() : base(Packet.SecretStageOpenRes) { }
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }
         public _USER_BASE_INFO UserBase;
         public _SECRET_STAGE_INFO OpenSecretStage;

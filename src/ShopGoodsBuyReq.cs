@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ShopGoodsBuyReq : Protocol
     {
-        public ShopGoodsBuyReq() : base((Packet)(203)) { }
+        public ShopGoodsBuyReq() : base(Packet.ShopGoodsBuyReq) { }
         public int GoodsId;
 
         public override void Serialize(System.IO.BinaryWriter writer)

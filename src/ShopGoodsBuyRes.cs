@@ -5,6 +5,6 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ShopGoodsBuyRes : Protocol
     {
-        public ShopGoodsBuyRes() : base((Packet)(204)) { }
+        public ShopGoodsBuyRes() : base(Packet.ShopGoodsBuyRes) { }
     }
 }

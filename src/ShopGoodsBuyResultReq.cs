@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ShopGoodsBuyResultReq : Protocol
     {
-        public ShopGoodsBuyResultReq() : base((Packet)(205)) { }
+        public ShopGoodsBuyResultReq() : base(Packet.ShopGoodsBuyResultReq) { }
         public int GoodsId;
         public string NewName;
 

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ShopGoodsBuyResultRes : Protocol
     {
-        public ShopGoodsBuyResultRes() : base((Packet)(206)) { }
+        public ShopGoodsBuyResultRes() : base(Packet.ShopGoodsBuyResultRes) { }
         public _USER_BASE_INFO UserBase;
         public List<_UNIT_INFO> Unit;
         public List<_ORB_INFO> Orb;

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ShopGoodsPackageReq : Protocol
     {
-        public ShopGoodsPackageReq() : base((Packet)(249)) { }
+        public ShopGoodsPackageReq() : base(Packet.ShopGoodsPackageReq) { }
         public ePackageCate ShopPackageCate;
 
         public override void Serialize(System.IO.BinaryWriter writer)

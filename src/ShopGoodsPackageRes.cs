@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ShopGoodsPackageRes : Protocol
     {
-        public ShopGoodsPackageRes() : base((Packet)(250)) { }
+        public ShopGoodsPackageRes() : base(Packet.ShopGoodsPackageRes) { }
         public _GOODS Goods;
         public List<_EXACHIEVE_INFO> ExAchieve;
 

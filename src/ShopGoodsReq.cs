@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ShopGoodsReq : Protocol
     {
-        public ShopGoodsReq() : base((Packet)(199)) { }
+        public ShopGoodsReq() : base(Packet.ShopGoodsReq) { }
         public eShopCateType ShopCateType;
 
         public override void Serialize(System.IO.BinaryWriter writer)

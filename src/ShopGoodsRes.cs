@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class ShopGoodsRes : Protocol
     {
-        public ShopGoodsRes() : base((Packet)(200)) { }
+        public ShopGoodsRes() : base(Packet.ShopGoodsRes) { }
         public List<_GOODS_CATE> GoodsCate;
         public List<_GOODS> Goods;
         public List<_GOODS_ITEM> GoodsItem;

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class SkillLevelUpReq : Protocol
     {
-        public SkillLevelUpReq() : base((Packet)(215)) { }
+        public SkillLevelUpReq() : base(Packet.SkillLevelUpReq) { }
         public long nTargetUnitNo;
         public List<long> nSourceUnitNos;
         public byte nSkillNo;

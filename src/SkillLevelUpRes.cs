@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class SkillLevelUpRes : Protocol
     {
-        public SkillLevelUpRes() : base((Packet)(216)) { }
+        public SkillLevelUpRes() : base(Packet.SkillLevelUpRes) { }
         public List<_ACHIEVE_INFO> listAchieveInfo { get; set; }
         public List<_UNIT_INFO> listUnitInfo;
         public long nTargetUnitNo;

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class SpecialPvpAchieveReq : Protocol
     {
-        public SpecialPvpAchieveReq() : base((Packet)(300)) { }
+        public SpecialPvpAchieveReq() : base(Packet.SpecialPvpAchieveReq) { }
         public _PVP_LEAGUE League { get; set; }
 
         public override void Serialize(System.IO.BinaryWriter writer)

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class SpecialPvpAchieveRes : Protocol
     {
-        public SpecialPvpAchieveRes() : base((Packet)(301)) { }
+        public SpecialPvpAchieveRes() : base(Packet.SpecialPvpAchieveRes) { }
         public List<_ACHIEVE_INFO> listSpecialPvpAchieveList { get; set; }
 
         public override void Serialize(System.IO.BinaryWriter writer)

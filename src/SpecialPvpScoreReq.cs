@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class SpecialPvpScoreReq : Protocol
     {
-        public SpecialPvpScoreReq() : base((Packet)(302)) { }
+        public SpecialPvpScoreReq() : base(Packet.SpecialPvpScoreReq) { }
         public int LeagueGroup { get; set; }
 
         public override void Serialize(System.IO.BinaryWriter writer)

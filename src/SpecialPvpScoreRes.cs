@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class SpecialPvpScoreRes : Protocol
     {
-        public SpecialPvpScoreRes() : base((Packet)(303)) { }
+        public SpecialPvpScoreRes() : base(Packet.SpecialPvpScoreRes) { }
         public List<_SPECIAL_PVP_LEAGUE_SCORE_INFO> listSpecialPvpLeagueScore;
 
         public override void Serialize(System.IO.BinaryWriter writer)

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     /// </summary>
     public class StageClearReq : Protocol
     {
-        public StageClearReq() : base((Packet)(31)) { }
+        public StageClearReq() : base(Packet.StageClearReq) { }
         public int nStageId { get; set; }
         public List<long> listTeamUnitNo { get; set; }
         public _UNIT_INFO strikerUnitInfo { get; set; }

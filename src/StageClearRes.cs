@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageClearRes : Protocol
     {        
-        public StageClearRes(): base((Packet)32){}
+        public StageClearRes(): base(Packet.StageClearRes){}
 
         public _USER_INFO userInfo { get; set; }
         public byte RewardType { get; set; }

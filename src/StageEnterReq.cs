@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageEnterReq : Protocol
     {        
-        public StageEnterReq(): base((Packet)39){}
+        public StageEnterReq(): base(Packet.StageEnterReq){}
 
         public int nStageId { get; set; }
         public List<long> listTeamUnitNo { get; set; }

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageEnterRes : Protocol
     {        
-        public StageEnterRes(): base((Packet)40){}
+        public StageEnterRes(): base(Packet.StageEnterRes){}
 
         public int nStageStamina;
         public DateTime dtStageStamina;

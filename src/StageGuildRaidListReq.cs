@@ -5,6 +5,6 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageGuildRaidListReq : Protocol
     {        
-        public StageGuildRaidListReq(): base((Packet)306){}
+        public StageGuildRaidListReq(): base(Packet.StageGuildRaidListReq){}
     }
 }

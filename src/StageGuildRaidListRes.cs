@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageGuildRaidListRes : Protocol
     {        
-        public StageGuildRaidListRes(): base((Packet)307){}
+        public StageGuildRaidListRes(): base(Packet.StageGuildRaidListRes){}
 
         public List<_GUILD_RAID_STAGE_INFO> RaidStage;
         public int TotalStarCount;

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageGuildRaidPlayingUserReq : Protocol
     {        
-        public StageGuildRaidPlayingUserReq(): base((Packet)310){}
+        public StageGuildRaidPlayingUserReq(): base(Packet.StageGuildRaidPlayingUserReq){}
 
         public int StageId { get; set; }
 

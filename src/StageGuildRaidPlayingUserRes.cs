@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageGuildRaidPlayingUserRes : Protocol
     {        
-        public StageGuildRaidPlayingUserRes(): base((Packet)311){}
+        public StageGuildRaidPlayingUserRes(): base(Packet.StageGuildRaidPlayingUserRes){}
 
         public string szPlayingUserName { get; set; }
         public DateTime dtPlayingBeginTime { get; set; }

@@ -5,6 +5,6 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageGuildRaidRankingReq : Protocol
     {        
-        public StageGuildRaidRankingReq(): base((Packet)308){}
+        public StageGuildRaidRankingReq(): base(Packet.StageGuildRaidRankingReq){}
     }
 }

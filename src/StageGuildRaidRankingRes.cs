@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageGuildRaidRankingRes : Protocol
     {        
-        public StageGuildRaidRankingRes(): base((Packet)309){}
+        public StageGuildRaidRankingRes(): base(Packet.StageGuildRaidRankingRes){}
 
         public List<_GUILD_MEMBER_RANK> Ranking;
         

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRankReq : Protocol
     {        
-        public StageRankReq(): base((Packet)241){}
+        public StageRankReq(): base(Packet.StageRankReq){}
 
         public override void Serialize(BinaryWriter writer)
         {

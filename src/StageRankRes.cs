@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRankRes : Protocol
     {        
-        public StageRankRes(): base((Packet)242){}
+        public StageRankRes(): base(Packet.StageRankRes){}
 
         public List<_STAGE_RANK_INFO> StageRank { get; set; }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRecordRankingCommentReq : Protocol
     {        
-        public StageRecordRankingCommentReq(): base((Packet)290){}
+        public StageRecordRankingCommentReq(): base(Packet.StageRecordRankingCommentReq){}
 
         public int StageId;
         public string Comment;

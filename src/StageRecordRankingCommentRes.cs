@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRecordRankingCommentRes : Protocol
     {        
-        public StageRecordRankingCommentRes(): base((Packet)291){}
+        public StageRecordRankingCommentRes(): base(Packet.StageRecordRankingCommentRes){}
 
         public override void Serialize(BinaryWriter writer)
         {

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRecordRankingReq : Protocol
     {        
-        public StageRecordRankingReq(): base((Packet)288){}
+        public StageRecordRankingReq(): base(Packet.StageRecordRankingReq){}
 
         public int StageId;
 

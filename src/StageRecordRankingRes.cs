@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRecordRankingRes : Protocol
     {        
-        public StageRecordRankingRes(): base((Packet)289){}
+        public StageRecordRankingRes(): base(Packet.StageRecordRankingRes){}
 
         public List<_STAGE_RECORD_INFO> listStageRecord;
         

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRecordUseHistoryReq : Protocol
     {        
-        public StageRecordUseHistoryReq(): base((Packet)292){}
+        public StageRecordUseHistoryReq(): base(Packet.StageRecordUseHistoryReq){}
 
         public int StageId;
 

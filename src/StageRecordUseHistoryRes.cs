@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRecordUseHistoryRes : Protocol
     {        
-        public StageRecordUseHistoryRes(): base((Packet)293){}
+        public StageRecordUseHistoryRes(): base(Packet.StageRecordUseHistoryRes){}
 
         public List<_STAGE_UNIT_HISTORY_INFO> listStageUnitHistory;
         

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRevivalCostReq : Protocol
     {        
-        public StageRevivalCostReq(): base((Packet)270){}
+        public StageRevivalCostReq(): base(Packet.StageRevivalCostReq){}
 
         public int StageId;
         public byte RevivalCount;

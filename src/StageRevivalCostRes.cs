@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRevivalCostRes : Protocol
     {        
-        public StageRevivalCostRes(): base((Packet)271){}
+        public StageRevivalCostRes(): base(Packet.StageRevivalCostRes){}
 
         public byte RevivalCount;
         public int RequireRubyQty;

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRevivalReq : Protocol
     {        
-        public StageRevivalReq(): base((Packet)97){}
+        public StageRevivalReq(): base(Packet.StageRevivalReq){}
 
         public int StageId;
 

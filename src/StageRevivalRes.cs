@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class StageRevivalRes : Protocol
     {        
-        public StageRevivalRes(): base((Packet)98){}
+        public StageRevivalRes(): base(Packet.StageRevivalRes){}
 
         public int RubyQty;
         public int FreeRubyQty;

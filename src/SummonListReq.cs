@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SummonListReq : Protocol
     {        
-        public SummonListReq(): base((Packet)23){}
+        public SummonListReq(): base(Packet.SummonListReq){}
 
         public override void Serialize(BinaryWriter writer)
         {

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SummonListRes : Protocol
     {        
-        public SummonListRes(): base((Packet)24){}
+        public SummonListRes(): base(Packet.SummonListRes){}
 
         public List<_SUMMON> listSummon { get; set; }
 

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SummonReq : Protocol
     {        
-        public SummonReq(): base((Packet)25){}
+        public SummonReq(): base(Packet.SummonReq){}
 
         public int summonId { get; set; }
         public bool isReSummon { get; set; }

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SummonRes : Protocol
     {        
-        public SummonRes(): base((Packet)26){}
+        public SummonRes(): base(Packet.SummonRes){}
 
         public int Gold;
         public int Ruby;

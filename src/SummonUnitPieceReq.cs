@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SummonUnitPieceReq : Protocol
     {        
-        public SummonUnitPieceReq(): base((Packet)27){}
+        public SummonUnitPieceReq(): base(Packet.SummonUnitPieceReq){}
 
         public int itemId { get; set; }
 

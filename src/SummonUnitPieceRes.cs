@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SummonUnitPieceRes : Protocol
     {        
-        public SummonUnitPieceRes(): base((Packet)28){}
+        public SummonUnitPieceRes(): base(Packet.SummonUnitPieceRes){}
         
         public int Gold;
         public int Ruby;

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SyncUnitReq : Protocol
     {        
-        public SyncUnitReq(): base((Packet)312){}
+        public SyncUnitReq(): base(Packet.SyncUnitReq){}
 
         public eSyncUnitType SyncUnitType;
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SyncUnitRes : Protocol
     {        
-        public SyncUnitRes(): base((Packet)313){}
+        public SyncUnitRes(): base(Packet.SyncUnitRes){}
 
         public List<_UNIT_INFO> UnitInfo;
         public List<_STAMINA_INFO> StaminaInfo;

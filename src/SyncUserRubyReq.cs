@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SyncUserRubyReq : Protocol
     {        
-        public SyncUserRubyReq(): base((Packet)261){}
+        public SyncUserRubyReq(): base(Packet.SyncUserRubyReq){}
 
         public override void Serialize(BinaryWriter writer)
         {

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SyncUserRubyRes : Protocol
     {        
-        public SyncUserRubyRes(): base((Packet)262){}
+        public SyncUserRubyRes(): base(Packet.SyncUserRubyRes){}
 
         public int BalanceRuby;
         public int BalanceFreeRuby;

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SynchronizeChannelInfoReq : Protocol
     {        
-        public SynchronizeChannelInfoReq(): base((Packet)233){}
+        public SynchronizeChannelInfoReq(): base(Packet.SynchronizeChannelInfoReq){}
 
         public _NM_CHANNEL_INFO FenretoCID { get; set; }
 

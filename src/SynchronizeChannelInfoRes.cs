@@ -5,6 +5,6 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class SynchronizeChannelInfoRes : Protocol
     {        
-        public SynchronizeChannelInfoRes(): base((Packet)234){}
+        public SynchronizeChannelInfoRes(): base(Packet.SynchronizeChannelInfoRes){}
     }
 }

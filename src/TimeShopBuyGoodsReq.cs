@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class TimeShopBuyGoodsReq : Protocol
     {        
-        public TimeShopBuyGoodsReq(): base((Packet)257){}
+        public TimeShopBuyGoodsReq(): base(Packet.TimeShopBuyGoodsReq){}
 
         public int TimeShopGoodsId;
 

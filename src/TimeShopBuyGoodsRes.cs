@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class TimeShopBuyGoodsRes : Protocol
     {        
-        public TimeShopBuyGoodsRes(): base((Packet)258){}
+        public TimeShopBuyGoodsRes(): base(Packet.TimeShopBuyGoodsRes){}
 
         public int BalanceGold;
         public int BalanceRuby;

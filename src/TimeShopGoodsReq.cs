@@ -5,7 +5,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class TimeShopGoodsReq : Protocol
     {        
-        public TimeShopGoodsReq(): base((Packet)251){}
+        public TimeShopGoodsReq(): base(Packet.TimeShopGoodsReq){}
 
     }
 }

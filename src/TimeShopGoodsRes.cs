@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class TimeShopGoodsRes : Protocol
     {        
-        public TimeShopGoodsRes(): base((Packet)252){}
+        public TimeShopGoodsRes(): base(Packet.TimeShopGoodsRes){}
 
         public List<_TIMESHOP> TimeShop;
 

@@ -5,7 +5,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class TimeShopNextRenewalTimeReq : Protocol
     {        
-        public TimeShopNextRenewalTimeReq(): base((Packet)259){}
+        public TimeShopNextRenewalTimeReq(): base(Packet.TimeShopNextRenewalTimeReq){}
 
     }
 }

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class TimeShopNextRenewalTimeRes : Protocol
     {        
-        public TimeShopNextRenewalTimeRes(): base((Packet)260){}
+        public TimeShopNextRenewalTimeRes(): base(Packet.TimeShopNextRenewalTimeRes){}
 
         public Dictionary<int, DateTime> NextRenewalTime;
 

@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class TimeShopRenewalReq : Protocol
     {        
-        public TimeShopRenewalReq(): base((Packet)255){}
+        public TimeShopRenewalReq(): base(Packet.TimeShopRenewalReq){}
 
         public int TimeShopId;
 

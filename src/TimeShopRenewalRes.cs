@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
 	/// </summary>
 	public class TimeShopRenewalRes : Protocol
     {        
-        public TimeShopRenewalRes(): base((Packet)256){}
+        public TimeShopRenewalRes(): base(Packet.TimeShopRenewalRes){}
 
         public int BalanceGold;
         public int BalanceRuby;

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int TimeShopId;
 
         public TimeShopSlotOpenReq()
-            : base((Packet.TimeShopSlotOpenReq))
+            : base(Packet.TimeShopSlotOpenReq)
         {
 
         }

@@ -15,7 +15,7 @@ namespace Garraren.Protocols.Web
         public List<_ACHIEVE_INFO> Achieve;
 
         public TimeShopSlotOpenRes()
-            : base((Packet.TimeShopSlotOpenRes))
+            : base(Packet.TimeShopSlotOpenRes)
         {
 
         }

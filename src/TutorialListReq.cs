@@ -7,7 +7,7 @@ namespace Garraren.Protocols.Web
     public class TutorialListReq : Protocol
     {
         public TutorialListReq()
-            : base((Packet.TutorialListReq))
+            : base(Packet.TutorialListReq)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
     {
         public List<_TUTORIAL_CLEAR> TutorialId;
         public TutorialListRes()
-            : base((Packet.TutorialListRes))
+            : base(Packet.TutorialListRes)
         {
 
         }

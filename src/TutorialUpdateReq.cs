@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public int nTutorialStep;
 
         public TutorialUpdateReq()
-            : base((Packet.TutorialUpdateReq))
+            : base(Packet.TutorialUpdateReq)
         {
         }
 

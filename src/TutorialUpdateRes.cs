@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class TutorialUpdateRes : Protocol
     {
         public TutorialUpdateRes()
-            : base((Packet.TutorialUpdateRes))
+            : base(Packet.TutorialUpdateRes)
         {
         }
 

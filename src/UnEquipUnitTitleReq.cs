@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnEquipUnitTitleReq : Protocol
     {
         public UnEquipUnitTitleReq()
-            : base((Packet.UnEquipUnitTitleReq))
+            : base(Packet.UnEquipUnitTitleReq)
         {
         }
 
@@ -44,7 +44,7 @@ namespace Garraren.Protocols.Web
 	public class UnEquipUnitTitleRes : Protocol
 	{
 		public UnEquipUnitTitleRes()
-			: base((Packet.UnEquipUnitTitleRes))
+			: base(Packet.UnEquipUnitTitleRes)
 		{
 		}
 

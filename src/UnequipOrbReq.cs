@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public long orbNo;
         public byte slotId;
         public UnequipOrbReq()
-            : base((Packet.UnequipOrbReq))
+            : base(Packet.UnequipOrbReq)
         {
         }
 
@@ -36,7 +36,7 @@ namespace Garraren.Protocols.Web
         public long unitNo;
         public int balanceGold;
         public UnequipOrbRes()
-            : base((Packet.UnequipOrbRes))
+            : base(Packet.UnequipOrbRes)
         {
         }
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitBlackListReq : Protocol
     {
         public UnitBlackListReq()
-            : base((Packet.UnitBlackListReq))
+            : base(Packet.UnitBlackListReq)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class UnitBlackListRes : Protocol
     {
         public UnitBlackListRes()
-            : base((Packet.UnitBlackListRes))
+            : base(Packet.UnitBlackListRes)
         {
         }
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitBookAchieveListReq : Protocol
     {
         public UnitBookAchieveListReq()
-            : base((Packet.UnitBookAchieveListReq))
+            : base(Packet.UnitBookAchieveListReq)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class UnitBookAchieveListRes : Protocol
     {
         public UnitBookAchieveListRes()
-            : base((Packet.UnitBookAchieveListRes))
+            : base(Packet.UnitBookAchieveListRes)
         {
         }
 

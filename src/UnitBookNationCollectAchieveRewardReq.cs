@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int UnitBookNationCollectAchieveId;
 
         public UnitBookNationCollectAchieveRewardReq()
-            : base((Packet.UnitBookNationCollectAchieveRewardReq))
+            : base(Packet.UnitBookNationCollectAchieveRewardReq)
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public _USER_INFO User;
 		
         public UnitBookNationCollectAchieveRewardRes()
-            : base((Packet.UnitBookNationCollectAchieveRewardRes))
+            : base(Packet.UnitBookNationCollectAchieveRewardRes)
         {
         }
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitBookReq : Protocol
     {
         public UnitBookReq()
-            : base((Packet.UnitBookReq))
+            : base(Packet.UnitBookReq)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class UnitBookRes : Protocol
     {
         public UnitBookRes()
-            : base((Packet.UnitBookRes))
+            : base(Packet.UnitBookRes)
         {
         }
 

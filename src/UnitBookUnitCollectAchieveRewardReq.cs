@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int UnitBookUnitCollectAchieveId;
 
         public UnitBookUnitCollectAchieveRewardReq()
-            : base((Packet.UnitBookUnitCollectAchieveRewardReq))
+            : base(Packet.UnitBookUnitCollectAchieveRewardReq)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
     public class UnitClassUpReq : Protocol
     {
         public UnitClassUpReq()
-            : base((Packet.UnitClassUpReq))
+            : base(Packet.UnitClassUpReq)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
     public class UnitClassUpRes : Protocol
     {
         public UnitClassUpRes()
-            : base((Packet.UnitClassUpRes))
+            : base(Packet.UnitClassUpRes)
         {
         }
 

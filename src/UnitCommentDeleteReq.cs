@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentDeleteReq : Protocol
     {
         public UnitCommentDeleteReq()
-            : base((Packet.UnitCommentDeleteReq))
+            : base(Packet.UnitCommentDeleteReq)
         {
 
         }

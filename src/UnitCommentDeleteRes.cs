@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentDeleteRes : Protocol
     {
         public UnitCommentDeleteRes()
-            : base((Packet.UnitCommentDeleteRes))
+            : base(Packet.UnitCommentDeleteRes)
         {
         }
     }

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentLikeReq : Protocol
     {
         public UnitCommentLikeReq()
-            : base((Packet.UnitCommentLikeReq))
+            : base(Packet.UnitCommentLikeReq)
         {
         }
 

@@ -6,7 +6,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentLikeRes : Protocol
     {
         public UnitCommentLikeRes()
-            : base((Packet.UnitCommentLikeRes))
+            : base(Packet.UnitCommentLikeRes)
         {
         }
     }

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
     {
         public List<_UNIT_COMMENT> Comment;
         public UnitCommentReadRes()
-            : base((Packet.UnitCommentReadRes))
+            : base(Packet.UnitCommentReadRes)
         {
 
         }

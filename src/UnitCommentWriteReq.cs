@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentWriteReq : Protocol
     {
         public UnitCommentWriteReq()
-            : base((Packet.UnitCommentWriteReq))
+            : base(Packet.UnitCommentWriteReq)
         {
         }
 

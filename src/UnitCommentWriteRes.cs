@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public List<_UNIT_COMMENT> Comment;
 
         public UnitCommentWriteRes()
-            : base((Packet.UnitCommentWriteRes))
+            : base(Packet.UnitCommentWriteRes)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
         public int UnitMaxLevelCategoryId;
 
         public UnitGradeAchieveListReq()
-            : base((Packet.UnitGradeAchieveListReq))
+            : base(Packet.UnitGradeAchieveListReq)
         {
         }
 

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     public class UnitGradeAchieveListRes : Protocol
     {
         public UnitGradeAchieveListRes()
-            : base((Packet.UnitGradeAchieveListRes))
+            : base(Packet.UnitGradeAchieveListRes)
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public List<int> MaxLevelCateIds;
 
         public UnitGradeAchieveRewardAllReq()
-            : base((Packet.UnitGradeAchieveRewardAllReq))
+            : base(Packet.UnitGradeAchieveRewardAllReq)
         {
         }
 

@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public _USER_INFO User;
 
         public UnitGradeAchieveRewardAllRes()
-            : base((Packet.UnitGradeAchieveRewardAllRes))
+            : base(Packet.UnitGradeAchieveRewardAllRes)
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public int UnitGradeAchieveId;
 
         public UnitGradeAchieveRewardReq()
-            : base((Packet.UnitGradeAchieveRewardReq))
+            : base(Packet.UnitGradeAchieveRewardReq)
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class UnitLockReq : Protocol
 	{
 		public UnitLockReq()
-			: base((Packet.UnitLockReq))
+			: base(Packet.UnitLockReq)
 		{
 		}
 		

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class UnitLockRes : Protocol
 	{
 		public UnitLockRes()
-			: base((Packet.UnitLockRes))
+			: base(Packet.UnitLockRes)
 		{
 		}
 		

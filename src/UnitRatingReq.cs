@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitRatingReq : Protocol
     {
         public UnitRatingReq()
-            : base((Packet.UnitRatingReq))
+            : base(Packet.UnitRatingReq)
         {
         }
 

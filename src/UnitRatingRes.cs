@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitRatingRes : Protocol
     {
         public UnitRatingRes()
-            : base((Packet.UnitRatingRes))
+            : base(Packet.UnitRatingRes)
         {
         }
 

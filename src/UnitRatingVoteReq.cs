@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitRatingVoteReq : Protocol
     {
         public UnitRatingVoteReq()
-            : base((Packet.UnitRatingVoteReq))
+            : base(Packet.UnitRatingVoteReq)
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitRatingVoteRes : Protocol
     {
         public UnitRatingVoteRes()
-            : base((Packet.UnitRatingVoteRes))
+            : base(Packet.UnitRatingVoteRes)
         {
         }
 

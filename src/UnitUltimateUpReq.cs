@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitUltimateUpReq : Protocol
     {
         public UnitUltimateUpReq()
-            : base((Packet.UnitUltimateUpReq))
+            : base(Packet.UnitUltimateUpReq)
         {
         }
 

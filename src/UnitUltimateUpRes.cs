@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
     public class UnitUltimateUpRes : Protocol
     {
         public UnitUltimateUpRes()
-            : base((Packet.UnitUltimateUpRes))
+            : base(Packet.UnitUltimateUpRes)
         {
         }
 

@@ -11,7 +11,7 @@ namespace Garraren.Protocols.Web
         public eTeamType teamType;
         public List<_TEAM_INFO> updateTeam;
         public UpdateTeamInfoReq()
-            : base((Packet.UpdateTeamInfoReq))
+            : base(Packet.UpdateTeamInfoReq)
         {
 
         }

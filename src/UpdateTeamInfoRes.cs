@@ -12,7 +12,7 @@ namespace Garraren.Protocols.Web
         public eTeamType teamType;
         public List<_TEAM_INFO> updatedTeam;
         public UpdateTeamInfoRes()
-            : base((Packet.UpdateTeamInfoRes))
+            : base(Packet.UpdateTeamInfoRes)
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class UseSummonPointReq : Protocol
 	{
 		public UseSummonPointReq()
-			: base((Packet.UseSummonPointReq))
+			: base(Packet.UseSummonPointReq)
 		{
 		}
 

@@ -10,7 +10,7 @@ namespace Garraren.Protocols.Web
 		public int SummonPoint;
 
 		public UseSummonPointRes()
-			: base((Packet.UseSummonPointRes))
+			: base(Packet.UseSummonPointRes)
 		{
 		}
 

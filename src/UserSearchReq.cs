@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     {
         public string UserName;
         public UserSearchReq()
-            : base((Packet.UserSearchReq))
+            : base(Packet.UserSearchReq)
         {
         }
 

@@ -9,7 +9,7 @@ namespace Garraren.Protocols.Web
     {
         public _FRIEND_SEARCH_INFO User;
         public UserSearchRes()
-            : base((Packet.UserSearchRes))
+            : base(Packet.UserSearchRes)
         {
         }
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class VisitUserInfoReq : Protocol
 	{
 		public VisitUserInfoReq()
-			: base((Packet.VisitUserInfoReq))
+			: base(Packet.VisitUserInfoReq)
 		{
 		}
 

@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
 	public class VisitUserInfoRes : Protocol
 	{
 		public VisitUserInfoRes()
-			: base((Packet.VisitUserInfoRes))
+			: base(Packet.VisitUserInfoRes)
 		{
 		}
 

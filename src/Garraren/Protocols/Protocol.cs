@@ -32,8 +32,6 @@ namespace Garraren.Protocols
             PacketId = packet;
         }
 
-        public Protocol(ushort packet) : this((Packet)packet) { }
-
         /// <summary>
         /// The id this message travels under; None for records and wrappers.
         /// </summary>
