@@ -14,7 +14,7 @@ namespace Garraren.Protocols.Web
         public override void Serialize(System.IO.BinaryWriter writer)
         {
             // The mail number is sent as an 8-byte Int64.
-            writer.Write((System.Int64)mailNo);
+            writer.Write(mailNo);
         }
 
         public override void Deserialize(System.IO.BinaryReader reader)

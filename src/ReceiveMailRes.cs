@@ -22,11 +22,11 @@ namespace Garraren.Protocols.Web
             // User info leads the body. A null value is written as a default block.
             if (userInfo == null) userInfo = new _USER_INFO();
             userInfo.Serialize(writer);
-            writer.Write((System.Int64)receiveMailNo);
+            writer.Write(receiveMailNo);
             // The Int32 category id comes before the one-byte completion flag. Swapping the two
             // would shift every later field.
-            writer.Write((System.Int32)nUnitBookGradeAchieveUnitMaxLevelCateId);
-            writer.Write((System.Boolean)bUnitBookUnitAchieveComplete);
+            writer.Write(nUnitBookGradeAchieveUnitMaxLevelCateId);
+            writer.Write(bUnitBookUnitAchieveComplete);
             Protocol.SerializeList<_ACHIEVE_INFO>(writer, listAchieve);
             // The obtained items come last, after the achievements.
             Protocol.SerializeList<_OBTAIN_ITEM>(writer, listObtainItem);

@@ -15,7 +15,7 @@ namespace Garraren.Protocols.Web
 
         public override void Serialize(System.IO.BinaryWriter writer)
         {
-            writer.Write((System.Int64)nTargetUnitNo);
+            writer.Write(nTargetUnitNo);
             // Source unit numbers go through the long-list helper, and the reader must use
             // DeserializeListLong.
             Protocol.SerializeListLong(writer, listSourceUnitNo);

@@ -16,10 +16,10 @@ namespace Garraren.Protocols.Web
 
         public override void Serialize(System.IO.BinaryWriter writer)
         {
-            writer.Write((System.Int64)nTargetUnitNo);
+            writer.Write(nTargetUnitNo);
             Protocol.SerializeListLong(writer, nSourceUnitNos);
             // The skill number comes last, as a single byte, after the list of source units.
-            writer.Write((System.Byte)nSkillNo);
+            writer.Write(nSkillNo);
         }
 
         public override void Deserialize(System.IO.BinaryReader reader)

@@ -27,11 +27,11 @@ namespace Garraren.Protocols.Web
 		public override void Serialize( BinaryWriter writer)
 		{
 			writer.Write( this.userNo );
-			writer.Write( (Int32)this.userExp );
+			writer.Write( this.userExp );
 			Protocol.WriteUTFString( writer, this.userName );
-			writer.Write( (Int32)this.rank );
-			writer.Write( (Int32)this.score );
-			writer.Write( (Int32)this.leaderUnitId );
+			writer.Write( this.rank );
+			writer.Write( this.score );
+			writer.Write( this.leaderUnitId );
 			if (this.leaderCostume == null)
 			{
 				// SERVER 에서 COSTUME 데이터가 NULL인 경우 SERIALIZE 가 불가능 하므로, 기본 데이터로 채워줍니다.

@@ -21,10 +21,10 @@ namespace Garraren.Protocols.Web
 
 		public override void Serialize( BinaryWriter writer)
 		{		
-			writer.Write( (Int64)this.ItemNo );
-			writer.Write( (Int32)this.ItemID );
-			writer.Write( (Int32)this.ItemQty );
-			writer.Write( (Int32)this.ItemOpt );
+			writer.Write( this.ItemNo );
+			writer.Write( this.ItemID );
+			writer.Write( this.ItemQty );
+			writer.Write( this.ItemOpt );
 			writer.Write( (byte)this.TableType );
 		}
 

@@ -21,7 +21,7 @@ namespace Garraren.Protocols.Web
 			writer.Write( this.Score );
 			writer.Write( this.Rank );
 			writer.Write( (byte)this.League );
-			writer.Write( (int)this.SpecialPvpLeagueNumber );
+			writer.Write( this.SpecialPvpLeagueNumber );
 		}
 
 		public override void Deserialize( BinaryReader reader)
@@ -29,7 +29,7 @@ namespace Garraren.Protocols.Web
 			this.Score = reader.ReadInt32();
 			this.Rank = reader.ReadInt32();
 			this.League = (ePvpLeagueType)reader.ReadByte();
-			this.SpecialPvpLeagueNumber = (int)reader.ReadInt32();
+			this.SpecialPvpLeagueNumber = reader.ReadInt32();
 		}
 	}
 }

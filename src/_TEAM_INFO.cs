@@ -20,10 +20,10 @@ namespace Garraren.Protocols.Web
 		/// </summary>
 		public override void Serialize( BinaryWriter writer)
 		{
-			writer.Write( (Int64)this.UnitNo );
-			writer.Write( (byte)this.TeamType );
-			writer.Write( (byte)this.TeamSlot );
-			writer.Write( (Int32)this.UnitID );
+			writer.Write( this.UnitNo );
+			writer.Write( this.TeamType );
+			writer.Write( this.TeamSlot );
+			writer.Write( this.UnitID );
 		}
 
 		public override void Deserialize( BinaryReader reader)

@@ -34,13 +34,13 @@ namespace Garraren.Protocols.Web
 		/// </summary>
 		public override void Serialize( BinaryWriter writer)
 		{
-			writer.Write( (Int32)this.TimeShopId );
-			writer.Write( (byte)this.MaxSlotCount );
-			writer.Write( (byte)this.DefaultOpenSlotCount );
-			writer.Write( (byte)this.OpenSlotCount );
-			writer.Write( (Int64)this.RenewalTime.ToBinary() );
+			writer.Write( this.TimeShopId );
+			writer.Write( this.MaxSlotCount );
+			writer.Write( this.DefaultOpenSlotCount );
+			writer.Write( this.OpenSlotCount );
+			writer.Write( this.RenewalTime.ToBinary() );
 			writer.Write( (byte)this.RenewalPriceType );
-			writer.Write( (Int32)this.RenewalPriceQty );
+			writer.Write( this.RenewalPriceQty );
 
 			Protocol.SerializeList( writer, this.OpenSlotPrice );
 			Protocol.SerializeList( writer, this.Goods );
@@ -49,13 +49,13 @@ namespace Garraren.Protocols.Web
 
 		public override void Deserialize( BinaryReader reader)
 		{
-			this.TimeShopId = (Int32)reader.ReadInt32();
+			this.TimeShopId = reader.ReadInt32();
 			this.MaxSlotCount = reader.ReadByte();
 			this.DefaultOpenSlotCount = reader.ReadByte();
 			this.OpenSlotCount = reader.ReadByte();
 			this.RenewalTime = DateTime.FromBinary(reader.ReadInt64());
 			this.RenewalPriceType = (eShopPriceType)reader.ReadByte();
-			this.RenewalPriceQty = (Int32)reader.ReadInt32();
+			this.RenewalPriceQty = reader.ReadInt32();
 			this.OpenSlotPrice = Protocol.DeserializeList<Protocols.Web._TIMESHOP_OPEN_SLOT_PRICE>( reader );
 			this.Goods = Protocol.DeserializeList<Protocols.Web._TIMESHOP_GOODS>( reader );
 			this.PuchasedGoodsIds = Protocol.DeserializeListInt(reader);

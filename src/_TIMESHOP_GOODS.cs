@@ -15,24 +15,24 @@ namespace Garraren.Protocols.Web
 
 		public override void Serialize( BinaryWriter writer)
 		{
-			writer.Write( (Int32)this.nGoodsId );
+			writer.Write( this.nGoodsId );
 			writer.Write( (byte)this.nItemType );
-			writer.Write( (Int32)this.nItemId );
-			writer.Write( (Int32)this.nItemQty );
-			writer.Write( (Int32)this.nNameStringId );
+			writer.Write( this.nItemId );
+			writer.Write( this.nItemQty );
+			writer.Write( this.nNameStringId );
 			writer.Write( (byte)this.nPriceType );
-			writer.Write( (Int32)this.nPriceQty );
+			writer.Write( this.nPriceQty );
 		}
 
 		public override void Deserialize( BinaryReader reader)
 		{
-			this.nGoodsId = (Int32)reader.ReadInt32();
+			this.nGoodsId = reader.ReadInt32();
 			this.nItemType = (eTableType)reader.ReadByte();
-			this.nItemId = (Int32)reader.ReadInt32();
-			this.nItemQty = (Int32)reader.ReadInt32();
-			this.nNameStringId = (Int32)reader.ReadInt32();
+			this.nItemId = reader.ReadInt32();
+			this.nItemQty = reader.ReadInt32();
+			this.nNameStringId = reader.ReadInt32();
 			this.nPriceType = (eShopPriceType)reader.ReadByte();
-			this.nPriceQty = (Int32)reader.ReadInt32();
+			this.nPriceQty = reader.ReadInt32();
 		}
 	}
 }

@@ -14,16 +14,16 @@ namespace Garraren.Protocols.Web
 
 		public override void Serialize( BinaryWriter writer)
 		{
-			writer.Write( (byte)this.CloseSlotIndex );
+			writer.Write( this.CloseSlotIndex );
 			writer.Write( (byte)this.SlotPriceType );
-			writer.Write( (Int32)this.SlotPriceQty );
+			writer.Write( this.SlotPriceQty );
 		}
 
 		public override void Deserialize( BinaryReader reader)
 		{
 			this.CloseSlotIndex = reader.ReadByte();
 			this.SlotPriceType = (eShopPriceType)reader.ReadByte();
-			this.SlotPriceQty = (Int32)reader.ReadInt32();
+			this.SlotPriceQty = reader.ReadInt32();
 		}
 	}
 }

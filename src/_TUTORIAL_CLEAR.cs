@@ -13,8 +13,8 @@ namespace Garraren.Protocols.Web
 
 		public override void Serialize( BinaryWriter writer)
 		{		
-			writer.Write( (int)this.nTutorialId );
-			writer.Write( (int)this.nTutorialStep );
+			writer.Write( this.nTutorialId );
+			writer.Write( this.nTutorialStep );
 		}
 
 		public override void Deserialize( BinaryReader reader)

@@ -16,8 +16,8 @@ namespace Garraren.Protocols.Web
 		public override void Serialize( BinaryWriter writer)
 		{		
 			writer.Write( (byte)this.tableType );
-			writer.Write( (Int32)this.nItemId );
-			writer.Write( (Int32)this.nItemQty );
+			writer.Write( this.nItemId );
+			writer.Write( this.nItemQty );
 		}
 
 		public override void Deserialize( BinaryReader reader)

@@ -15,9 +15,9 @@ namespace Garraren.Protocols.Web
 
 		public override void Serialize( BinaryWriter writer)
 		{
-			writer.Write( (Int32)this.Id );
-			writer.Write( (Int32)this.BlackListUnitId );
-			writer.Write( (Int32)this.BlackListItemId );
+			writer.Write( this.Id );
+			writer.Write( this.BlackListUnitId );
+			writer.Write( this.BlackListItemId );
 		}
 
 		public override void Deserialize( BinaryReader reader)
