@@ -1,6 +1,5 @@
 namespace Garraren.Protocols.Web
 {
-    using Garraren.Protocols;
     using Garraren.Protocols.Web;
 
     /// <summary>
