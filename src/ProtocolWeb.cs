@@ -650,10 +650,6 @@ namespace Garraren.Protocols.Web
     // Pvp Achieve List
     public class PVPAchieveListReq : Protocol
     {
-        /// <summary>
-        /// The id enum name (PVP_ACHIEVE_REQ) differs from the class name, so look up the class by
-        /// the enum value.
-        /// </summary>
         public PVPAchieveListReq() : base(Packet.PVPAchieveListReq) { }
     }
     public class PVPAchieveListRes : Protocol

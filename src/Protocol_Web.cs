@@ -268,10 +268,6 @@ namespace Garraren.Protocols.Web
 	// Jarvis
 	public class JarvisListReq : Protocol
 	{
-		/// <summary>
-		/// This uses the JARVIS_INFO_REQ id, not a name derived from the class name, so the id enum
-		/// and the class name differ here.
-		/// </summary>
 		public JarvisListReq() : base(Packet.JarvisListReq) { }
 	}
 	public class JarvisListRes : Protocol
