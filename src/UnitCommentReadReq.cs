@@ -8,7 +8,7 @@ namespace Garraren.Protocols.Web
     public class UnitCommentReadReq : Protocol
     {
         public UnitCommentReadReq()
-            : base ((Packet.UnitCommentReadReq))
+            : base(Packet.UnitCommentReadReq)
         {
 
         }
