@@ -58,10 +58,8 @@ namespace Garraren.Protocols.Web
             writer.Write(VersionMajor);
             writer.Write(VersionBuild);
             writer.Write(VersionPatch);
-            // Ticks is written here, but the reader uses DateTime.FromBinary. For Unspecified-kind
-            // values, Ticks and ToBinary give the same number, which is the only case where this
-            // pairing round-trips exactly.
-            writer.Write(DestinyDateTime.Ticks);
+            // ToBinary keeps the Kind, and the reader's DateTime.FromBinary reads it back.
+            writer.Write(DestinyDateTime.ToBinary());
         }
 
         public override void Deserialize(BinaryReader reader)
@@ -159,8 +157,8 @@ namespace Garraren.Protocols.Web
 			writer.Write(UserNo);
 			writer.Write(Hash);
             writer.Write(Timezone);
-			// Written as Ticks and read back via FromBinary, the same pairing as HandShakeRes.
-			writer.Write(DestinyDateTime.Ticks);
+			// Written with ToBinary and read back via FromBinary, as in HandShakeRes.
+			writer.Write(DestinyDateTime.ToBinary());
 			WriteString(writer, UserName);
 			// UserBlock is defaulted above, so a missing block goes out as a default _BLOCK_INFO.
 			UserBlock.Serialize(writer);
